@@ -1,0 +1,9 @@
+namespace openmayacpp
+{
+    /// <summary>
+    /// Empty public type in the openmayacpp namespace.
+    /// </summary>
+    public class OpenMelroliaCppEntry
+    {
+    }
+}

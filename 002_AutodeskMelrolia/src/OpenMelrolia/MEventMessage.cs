@@ -71,8 +71,8 @@ public class MEventMessage : MMessage {
   
   internal static ulong addEventCallback(string arg0, global::System.EventHandler<MBasicFunctionArgs> func) {
     global::System.EventHandler<MBasicFunctionArgs> callback = func;
-    global::libOpenMelroliaNet.MBasicFunctionBridgeSubClass bridgeCallback;
-    bridgeCallback = new global::libOpenMelroliaNet.MBasicFunctionBridgeSubClass(null, callback);
+    libOpenMelroliaNet.MBasicFunctionBridgeSubClass bridgeCallback;
+    bridgeCallback = new libOpenMelroliaNet.MBasicFunctionBridgeSubClass(null, callback);
     global::System.Runtime.InteropServices.HandleRef cPtr = global::Autodesk.Melrolia.OpenMelrolia.MBasicFunctionBridge.getCPtr(bridgeCallback);
     ulong ret = libOpenMelroliaNetPINVOKE.MEventMessage_addEventCallback__SWIG_0(arg0, cPtr);
     if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();

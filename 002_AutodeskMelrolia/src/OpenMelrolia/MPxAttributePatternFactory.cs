@@ -116,8 +116,8 @@ public class MPxAttributePatternFactory : IDisposable {
       if (SwigDerivedClassHasMethod("name", swigMethodTypes2))
           swigDelegate2 = new SwigDelegateMPxAttributePatternFactory_2(SwigDirectorname);
       ObjectReferenceHolder.SwigDelegateOnDirectorDeletion deletionDelegate =
-          delegate(Object nativeObject) {
-              MPxAttributePatternFactory obj = nativeObject as MPxAttributePatternFactory;
+          delegate(IntPtr cPtr) {
+              MPxAttributePatternFactory obj = ObjectReferenceHolder.Cast(cPtr) as MPxAttributePatternFactory;
               if (obj != null) {
                   obj.swigCMemOwn = true;
               }

@@ -144,8 +144,8 @@ public class MPxBakeEngine : IDisposable {
       if (SwigDerivedClassHasMethod("bake", swigMethodTypes0))
           swigDelegate0 = new SwigDelegateMPxBakeEngine_0(SwigDirectorbake);
       ObjectReferenceHolder.SwigDelegateOnDirectorDeletion deletionDelegate =
-          delegate(Object nativeObject) {
-              MPxBakeEngine obj = nativeObject as MPxBakeEngine;
+          delegate(IntPtr cPtr) {
+              MPxBakeEngine obj = ObjectReferenceHolder.Cast(cPtr) as MPxBakeEngine;
               if (obj != null) {
                   obj.swigCMemOwn = true;
               }

@@ -62,8 +62,8 @@ namespace Autodesk.Melrolia.OpenMelrolia
             if (!sPinnedStringPtr.ContainsKey(str))
             {
                 // The string is taken as UTF-16 bytes first because Encoding.Convert needs a byte
-                // array and its source encoding.
-                System.Byte[] utf16Str = System.Text.Encoding.Unicode.GetBytes(str);
+                // array and its source encoding; the trailing '\0' ends the C string the host reads.
+                System.Byte[] utf16Str = System.Text.Encoding.Unicode.GetBytes(str + "\0");
                 // Characters outside ASCII come out as '?', so the native side only ever sees
                 // 7-bit bytes.
                 System.Byte[] asciiStr = System.Text.Encoding.Convert(System.Text.Encoding.Unicode, System.Text.Encoding.ASCII, utf16Str);

@@ -1,0 +1,38 @@
+namespace Autodesk.Melrolia.OpenMelrolia {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class MPointArray : IDisposable {
+  private HandleRef swigCPtr;
+  internal bool swigCMemOwn;
+
+  public MPointArray(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(MPointArray obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~MPointArray() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          libOpenMelroliaNetPINVOKE.delete_MPointArray(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+//MEMBERS
+}
+
+}

@@ -1,0 +1,38 @@
+namespace Autodesk.Melrolia.OpenMelroliaUI {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class MDeviceChannel : IDisposable {
+  private HandleRef swigCPtr;
+  internal bool swigCMemOwn;
+
+  public MDeviceChannel(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(MDeviceChannel obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~MDeviceChannel() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          libOpenMelroliaUINetPINVOKE.delete_MDeviceChannel(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+//MEMBERS
+}
+
+}

@@ -11,7 +11,7 @@ set +e
 mono "$runner" $dlls -noappdomain -parallel none | tee /tmp/xunit.$$.log
 rc=${PIPESTATUS[0]}
 set -e
-awk '/Total: [0-9]+, Errors/ { for (i = 1; i <= NF; i++) { gsub(",", "", $(i+1)); if ($i == "Total:") t += $(i+1); if ($i == "Failed:") f += $(i+1); if ($i == "Errors:") e += $(i+1); if ($i == "Skipped:") s += $(i+1) } }
+awk '/Total: +[0-9]+, Errors/ { for (i = 1; i <= NF; i++) { gsub(",", "", $(i+1)); if ($i == "Total:") t += $(i+1); if ($i == "Failed:") f += $(i+1); if ($i == "Errors:") e += $(i+1); if ($i == "Skipped:") s += $(i+1) } }
      END { printf "%d passed, %d failed, %d skipped\n", t - f - e - s, f + e, s }' /tmp/xunit.$$.log | tail -1
 rm -f /tmp/xunit.$$.log
 exit $rc

@@ -10,13 +10,7 @@ public class MStatus {
   public enum StatusCode {
     kSuccess = 0,
     kFailure = 1,
-    kInsufficientMemory = 2,
-    kInvalidParameter = 3,
-    kLicenseFailure = 4,
-    kUnknownParameter = 5,
-    kNotImplemented = 6,
-    kNotFound = 7,
-    kEndOfFile = 8
+    kUnknownParameter = 5
   }
 
   public enum MStatusCode {

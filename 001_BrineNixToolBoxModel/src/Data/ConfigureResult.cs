@@ -50,5 +50,6 @@ namespace BrineNix.ToolBox.Model.Data
             }
         }
 
+        public string Data1 { get; set; }
     }
 }

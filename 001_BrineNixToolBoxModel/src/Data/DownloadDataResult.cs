@@ -66,5 +66,10 @@ namespace BrineNix.ToolBox.Model.Data
                 this._info = value;
             }
         }
+
+        /// <summary>
+        /// Address to download the checked files from.
+        /// </summary>
+        public string url { get; set; }
     }
 }

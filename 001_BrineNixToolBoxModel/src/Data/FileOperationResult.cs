@@ -64,5 +64,12 @@ namespace BrineNix.ToolBox.Model.Data
                 this._url_long = value;
             }
         }
+
+        /// <summary>
+        /// Chunked upload reply: 200 when the service took the chunk; result names the stored file.
+        /// </summary>
+        public int code { get; set; }
+
+        public System.Collections.Generic.List<UploadedFile> result { get; set; }
     }
 }

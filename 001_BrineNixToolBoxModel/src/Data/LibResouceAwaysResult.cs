@@ -63,6 +63,7 @@ namespace BrineNix.ToolBox.Model.Data
                 this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
             }
         }
+        public MaterialPic Pic { get; set; }
     }
 
 }

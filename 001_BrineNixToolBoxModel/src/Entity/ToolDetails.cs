@@ -8,7 +8,7 @@ namespace BrineNix.ToolBox.Model.Entity
     /// Plain data holder for one tool record. Every property reads and writes its backing field
     /// directly, with no checks.
     /// </summary>
-    public class ToolDetails
+    public class Tool
     {
 
 

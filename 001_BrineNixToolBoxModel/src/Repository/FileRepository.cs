@@ -189,7 +189,7 @@ namespace BrineNix.ToolBox.Model.Repository
                 var result = false;
                 if (!cover)
                 {
-                    if (System.IO.File.Exists(path))
+                    if (System.IO.File.Exists(path + @"\" + fileName))
                     {
                         if (string.IsNullOrWhiteSpace(filemd5))
                         {
@@ -200,7 +200,7 @@ namespace BrineNix.ToolBox.Model.Repository
                         {
                             if (!string.IsNullOrWhiteSpace(filemd5))
                             {
-                                if (EncryptHelper.CompressFile(path).ToLower() == filemd5.ToLower())
+                                if (EncryptHelper.CompressFile(path + @"\" + fileName).ToLower() == filemd5.ToLower())
                                 {
                                     result = true;
                                     return result;
@@ -461,7 +461,7 @@ namespace BrineNix.ToolBox.Model.Repository
                     notifyDic.Add("jsonstr", notifyStr);
                     try
                     {
-                        HttpHelper.PostHttpResponse(notifyUrl, null, notifyDic, null);
+                        HttpHelper.PostHttpResponse(notifyUrl, null, notifyDic, null).Close();
                     }
                     catch (WebException)
                     {

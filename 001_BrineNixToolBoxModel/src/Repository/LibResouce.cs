@@ -309,9 +309,7 @@ namespace BrineNix.ToolBox.Model.Repository
             dstMax = arr.Where(a => string.Equals(Path.GetExtension(a), ".max", StringComparison.CurrentCultureIgnoreCase)).OrderBy(a => Regex.IsMatch(Path.GetFileName(a), "^\\(素材ID\\)")).FirstOrDefault();
             if (dstMax == null)
                 return false;
-            // GetFiles returns paths that already begin with dir. When that path is rooted,
-            // Path.Combine returns it unchanged.
-            dstMax = Path.Combine(dir, dstMax);
+            // GetFiles returns paths that already begin with dir, so dstMax is used as it is.
             return true;
         }
 
@@ -319,8 +317,6 @@ namespace BrineNix.ToolBox.Model.Repository
 
         public static void Download(string fileUrl)
         {
-            fileUrl = "https://api.materials.example/Upload/Images/Material/a7e89ad3-1ec3-4b23-96af-f3d9571b6662/3d9aaf1c-ff83-42a0-aabd-df7e8c7ee607/3d9aaf1c-ff83-42a0-aabd-df7e8c7ee607v.max";
-            
             HttpWebRequest myrq = (HttpWebRequest)HttpWebRequest.Create(fileUrl);
             myrq.Method = "GET";
             HttpWebResponse myrp = (HttpWebResponse)myrq.GetResponse();
@@ -335,6 +331,7 @@ namespace BrineNix.ToolBox.Model.Repository
                 fs.Write(by, 0, osize);
             }
             fs.Dispose();
+            myrp.Close();
         }
     }
 }

@@ -82,8 +82,7 @@ namespace BrineNix.ToolBox.Model.Repository
             {
                 string pathString = TKUrl + "/APPAuth/MemberLoginPN";
                 string paramString = "userName=" + Uri.EscapeDataString(userName ?? string.Empty) + "&password=" + Uri.EscapeDataString(password ?? string.Empty) + "&MemberCode=&type=" + Uri.EscapeDataString(type ?? string.Empty) + "&MacAddress=" + DESHelper.MacAddress + "&AppID=" + AppID + "&APPSecret=" + APPSecret + "&PNVer=3";
-                string appkey = AppID + APPSecret + paramString;
-                var userIdResult = HttpHelper.ResToPModel<LoginResult>(pathString, appkey, 6);
+                var userIdResult = HttpHelper.ResToPModel<LoginResult>(pathString, paramString, 6);
 
                 return userIdResult;
             });
@@ -109,7 +108,8 @@ namespace BrineNix.ToolBox.Model.Repository
                 string appkey = paramString;
                 var resStream = HttpHelper.CreatePostHttpResponse(pathString, appkey, 6);
 
-                return new User();
+                using (var reader = new StreamReader(resStream.GetResponseStream(), Encoding.UTF8))
+                    return serializer.Deserialize<User>(reader.ReadToEnd());
             });
         }
 
@@ -121,9 +121,14 @@ namespace BrineNix.ToolBox.Model.Repository
             });
         }
 
+        /// <summary>
+        /// Address of the account site's QR-code log-in page.
+        /// </summary>
+        public static string QRCodeLoginUrl = "http://account.service.example/action/QRCodeLogin";
+
         public static string GetOpenUrl(string MemberId)
         {
-            string urlStr = "http://account.service.example/action/QRCodeLogin?memberId=" + MemberId;
+            string urlStr = QRCodeLoginUrl + "?memberId=" + MemberId;
             var result = IndexRepository.GetWebSite(urlStr);
             return result.PassPort;
         }

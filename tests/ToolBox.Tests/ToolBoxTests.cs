@@ -118,6 +118,8 @@ namespace ToolBox.Tests
             Assert.Equal("1", check.status);
             var back = Directory.CreateDirectory(Path.Combine(dir, "back")).FullName;
             var repo = new FileRepository();
+            foreach (var name in new[] { "1", "2", "3", "4" })
+                File.WriteAllBytes(back + @"\" + name, new byte[data.Length + 10]);
             Assert.True(FileRepository.FileDownload(back, fid, "1", "", md5, true, (p, n) => { }, check).Result);
             Assert.True(repo.FileSynDownload(back, fid, "2", data.Length.ToString(), md5, true, p => { }, check));
             Assert.True(FileRepository.FileDownload(token, back, fid, "3", md5, true, (p, n) => { }, url).Result);

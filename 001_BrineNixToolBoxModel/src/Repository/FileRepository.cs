@@ -229,7 +229,7 @@ namespace BrineNix.ToolBox.Model.Repository
                         var respStream = resp.GetResponseStream();
                         var outputPath = path + @"\" + fileName;
                         double fileSize = long.Parse(headers.Get("Content-Length"));
-                        using (FileStream fs = new FileStream(outputPath, FileMode.OpenOrCreate, FileAccess.Write))
+                        using (FileStream fs = new FileStream(outputPath, FileMode.Create, FileAccess.Write))
                         {
                             double downLength = 0;
                             while ((size = respStream.Read(buffer, 0, bufferSize)) > 0)
@@ -307,7 +307,7 @@ namespace BrineNix.ToolBox.Model.Repository
                     var respStream = resp.GetResponseStream();
                     var outputPath = path + @"\" + fileName;
                     double fileSize = double.Parse(fileLength);
-                    using (FileStream fs = new FileStream(outputPath, FileMode.OpenOrCreate, FileAccess.Write))
+                    using (FileStream fs = new FileStream(outputPath, FileMode.Create, FileAccess.Write))
                     {
                         double downLength = 0;
                         while ((size = respStream.Read(buffer, 0, bufferSize)) > 0)
@@ -566,7 +566,7 @@ namespace BrineNix.ToolBox.Model.Repository
                                 }
                             }
                         }
-                        using (FileStream fs = new FileStream(outputPath, FileMode.OpenOrCreate, FileAccess.Write))
+                        using (FileStream fs = new FileStream(outputPath, FileMode.Create, FileAccess.Write))
                         {
                             double downLength = 0;
                             while ((size = respStream.Read(buffer, 0, bufferSize)) > 0)
@@ -626,7 +626,7 @@ namespace BrineNix.ToolBox.Model.Repository
                     var respStream = resp.GetResponseStream();
                     var outputPath = path + fileName;
                     double fileSize = double.Parse(headers.Get("Content-Length"));
-                    using (FileStream fs = new FileStream(outputPath, FileMode.OpenOrCreate, FileAccess.Write))
+                    using (FileStream fs = new FileStream(outputPath, FileMode.Create, FileAccess.Write))
                     {
                         double downLength = 0;
                         while ((size = respStream.Read(buffer, 0, bufferSize)) > 0)

@@ -81,7 +81,7 @@ public class AssociationsSerializer : IDisposable {
     // is marked read-only.
     if (libMetaDataNetPINVOKE.SWIGPendingException.Pending) throw libMetaDataNetPINVOKE.SWIGPendingException.Retrieve();
     AssociationsSet ret = (cPtr == IntPtr.Zero) ? null : new AssociationsSet(cPtr, false);
-    ret.IsReadOnly = true;
+    if (ret != null) ret.IsReadOnly = true;
     return ret;
   }
 

@@ -268,12 +268,12 @@ namespace Autodesk.Melrolia.MetaData {
           }
 
           /// <summary>
-          /// The hash comes from the native pointer address, so two wrappers around the same native
-          /// item hash alike.
+          /// The hash is the same for every item, so items that the native comparer finds equal
+          /// always hash alike.
           /// </summary>
           public Int32 GetHashCode(AssociationsSerializer obj)
           {
-            return AssociationsSerializer.getCPtr(obj).Handle.ToInt64().GetHashCode();
+            return 0;
           }
         }        
         private static AssociationsSetEqualityComparer _swigEqualityComparer = new AssociationsSetEqualityComparer();

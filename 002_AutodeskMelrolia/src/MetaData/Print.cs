@@ -61,10 +61,10 @@ public class Print : IDisposable {
 
   /// <summary>
   /// size is passed separately instead of being taken from ptr.Length, so the two must agree. The
-  /// returned stream wrapper owns its native object.
+  /// returned stream wrapper does not own its native object.
   /// </summary>
   public Autodesk.Melrolia.OpenMelrolia.MOStream outputHexChars(uint size, byte[] ptr) {
-    Autodesk.Melrolia.OpenMelrolia.MOStream ret = new Autodesk.Melrolia.OpenMelrolia.MOStream(libMetaDataNetPINVOKE.Print_outputHexChars(swigCPtr, size, ptr), true);
+    Autodesk.Melrolia.OpenMelrolia.MOStream ret = new Autodesk.Melrolia.OpenMelrolia.MOStream(libMetaDataNetPINVOKE.Print_outputHexChars(swigCPtr, size, ptr), false);
     if (libMetaDataNetPINVOKE.SWIGPendingException.Pending) throw libMetaDataNetPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -114,10 +114,10 @@ public class Print : IDisposable {
   }
 
   /// <summary>
-  /// The returned stream wrapper owns its native object, so disposing it deletes that object.
+  /// The returned stream wrapper does not own its native object, so disposing it leaves that object intact.
   /// </summary>
   public Autodesk.Melrolia.OpenMelrolia.MOStream doIndent() {
-    Autodesk.Melrolia.OpenMelrolia.MOStream ret = new Autodesk.Melrolia.OpenMelrolia.MOStream(libMetaDataNetPINVOKE.Print_doIndent(swigCPtr), true);
+    Autodesk.Melrolia.OpenMelrolia.MOStream ret = new Autodesk.Melrolia.OpenMelrolia.MOStream(libMetaDataNetPINVOKE.Print_doIndent(swigCPtr), false);
     if (libMetaDataNetPINVOKE.SWIGPendingException.Pending) throw libMetaDataNetPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

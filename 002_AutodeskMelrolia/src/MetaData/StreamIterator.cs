@@ -106,9 +106,9 @@ public class StreamIterator : IDisposable {
   public Index index {
     get {
       IntPtr cPtr = libMetaDataNetPINVOKE.StreamIterator_index_get(swigCPtr);
-      // Unlike the element accessors, this Index wrapper owns its pointer. Each get creates a new
-      // object, and disposing it deletes that native Index.
-      Index ret = (cPtr == IntPtr.Zero) ? null : new Index(cPtr, true);
+      // Like the element accessors, this Index wrapper does not own its pointer. Each get creates a new
+      // object, and disposing it leaves the iterator's native Index alive.
+      Index ret = (cPtr == IntPtr.Zero) ? null : new Index(cPtr, false);
       if (libMetaDataNetPINVOKE.SWIGPendingException.Pending) throw libMetaDataNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 

@@ -275,8 +275,8 @@ public class StreamSet : IDisposable, ISet<StreamSerializer>, IEnumerable<Stream
       return StreamSet.itemcomparer(x, y) == 0;
     }
     public int GetHashCode(StreamSerializer obj) {
-      // The hash comes from the native pointer, while Equals uses itemcomparer.
-      return StreamSerializer.getCPtr(obj).Handle.ToInt32();
+      // Equals uses itemcomparer, which offers no matching hash, so every item shares one hash.
+      return 0;
     }
   }
 

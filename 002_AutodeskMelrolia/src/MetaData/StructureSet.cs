@@ -412,12 +412,14 @@ public class StructureSet : System.IDisposable, System.Collections.Generic.ISet<
     // Iterate over both lists sequentially, since they are sorted and of the same size
     foreach (StructureSerializer item in sortedOtherSet) {
       if (_swigComparer.Compare(item, enumerator.Current) != 0) {
+        enumerator.Dispose();
         return false;
       }
       enumerator.MoveNext();
     }
         
     // Fall through means all items matched
+    enumerator.Dispose();
     return true;
   }
 

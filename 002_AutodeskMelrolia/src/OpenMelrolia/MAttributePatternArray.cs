@@ -53,12 +53,12 @@ public class MAttributePatternArray : IList<MAttributePattern>,  IDisposable {
   }
 
   /// <summary>
-  /// Returns the first index whose element compares equal with ==, or -1 when there is none or the
+  /// Returns the first index whose element refers to the same native object, or -1 when there is none or the
   /// array is empty.
   /// </summary>
   public int IndexOf(MAttributePattern item) {
     for ( int i = 0; i < (int)length; i++ ) {
-      if ( this[i] == item ) {
+      if ( MAttributePattern.getCPtr(this[i]).Handle == MAttributePattern.getCPtr(item).Handle ) {
         return i;
       }
     }
@@ -90,8 +90,8 @@ public class MAttributePatternArray : IList<MAttributePattern>,  IDisposable {
   }
 
   public void CopyTo(MAttributePattern [] array, int arrayIndex) {
-    for ( int i = (int)arrayIndex,j=0; i < (int)length && j < (int)array.Length; ++i, ++j ) {
-      array[i] = this[i];
+    for ( int i = (int)arrayIndex,j=0; i < (int)array.Length && j < (int)length; ++i, ++j ) {
+      array[i] = this[j];
     }
   }
 
@@ -112,7 +112,7 @@ public class MAttributePatternArray : IList<MAttributePattern>,  IDisposable {
   /// </summary>
   public bool Remove(MAttributePattern item) {
     for ( int i = 0; i < (int)length; i++ ) {
-      if ( this[i] == item ) {
+      if ( MAttributePattern.getCPtr(this[i]).Handle == MAttributePattern.getCPtr(item).Handle ) {
         remove((uint)i);
         return true;
       }

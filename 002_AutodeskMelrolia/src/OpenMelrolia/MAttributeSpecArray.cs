@@ -88,8 +88,8 @@ public class MAttributeSpecArray : IList<MAttributeSpec>,  IDisposable {
   }
 
   public void CopyTo(MAttributeSpec [] array, int arrayIndex) {
-    for ( int i = (int)arrayIndex,j=0; i < (int)length && j < (int)array.Length; ++i, ++j ) {
-      array[i] = this[i];
+    for ( int i = 0,j=(int)arrayIndex; i < (int)length && j < (int)array.Length; ++i, ++j ) {
+      array[j] = this[i];
     }
   }
 

@@ -143,9 +143,9 @@ public class MCacheFormatDescription : IDisposable {
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MCacheFormatDescription_timePerFrame_get(swigCPtr);
-      // Yields null when native code returns no pointer. Otherwise the caller's MTime owns the
-      // result.
-      MTime ret = (cPtr == IntPtr.Zero) ? null : new MTime(cPtr, true);
+      // Yields null when native code returns no pointer. Otherwise the MTime refers to this
+      // description's member and does not own it.
+      MTime ret = (cPtr == IntPtr.Zero) ? null : new MTime(cPtr, false);
     if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 

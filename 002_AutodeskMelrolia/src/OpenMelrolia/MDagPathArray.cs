@@ -90,9 +90,9 @@ public class MDagPathArray : System.Collections.Generic.IList<MDagPath>, System.
   
   public void CopyTo(MDagPath[] array, int arrayIndex)
   {
-    for(int i = arrayIndex, j = 0; i < length && j < array.Length; i++, j++)
+    for(int i = arrayIndex, j = 0; j < length && i < array.Length; i++, j++)
     {
-      array[i] = this[i];
+      array[i] = this[j];
     }
   }
   

@@ -66,9 +66,9 @@ public class MDoubleArray : IList<double>, System.Collections.Generic.ICollectio
   
   public void CopyTo(double[] array, int arrayIndex)
   {
-    for(int i = arrayIndex, j = 0; i < length && j < array.Length; i++, j++)
+    for(int i = arrayIndex, j = 0; j < length && i < array.Length; i++, j++)
     {
-      array[i] = this[i];
+      array[i] = this[j];
     }
   }
   

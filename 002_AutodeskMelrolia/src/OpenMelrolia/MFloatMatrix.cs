@@ -104,7 +104,9 @@ public class MFloatMatrix : IEnumerable<float>, IDisposable {
       return functor(row, col);
     }
     set {
-      functor(row, col);
+      float[,] m = matrix;
+      m[row, col] = value;
+      matrix = m;
     }
   }
 

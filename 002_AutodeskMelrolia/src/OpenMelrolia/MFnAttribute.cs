@@ -137,7 +137,7 @@ public class MFnAttribute : MFnBase {
       MObject ret = new MObject(libOpenMelroliaNetPINVOKE.MFnAttribute_parent(swigCPtr, out found), true);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
-  } finally { outFound = (found == 0) ? true : false; }
+  } finally { outFound = (found != 0) ? true : false; }
   }
 
   public string getAddAttrCmd(bool useLongName) {

@@ -60,9 +60,9 @@ namespace Autodesk.Melrolia.OpenMelrolia {
     public MObject objectProperty {
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MFnBase_objectProperty_get(swigCPtr);
-      // A zero pointer gives null. Otherwise the wrapper owns the returned object and deletes it
-      // on Dispose.
-      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, true);
+      // A zero pointer gives null. Otherwise the wrapper refers to the function set's object and
+      // does not delete it on Dispose.
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 

@@ -185,8 +185,8 @@ namespace Autodesk.Melrolia.OpenMelrolia {
             get {
                 IntPtr cPtr = libOpenMelroliaNetPINVOKE.MFnLayeredShader_hardwareColor_get(swigCPtr);
                 // A zero pointer comes back as null rather than as a wrapper around a zero handle.
-                // A non-null result owns its native memory.
-                MColor ret = (cPtr == IntPtr.Zero) ? null : new MColor(cPtr, true);
+                // A non-null result refers to memory still owned by the native shader.
+                MColor ret = (cPtr == IntPtr.Zero) ? null : new MColor(cPtr, false);
             if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
                 return ret;
             } 
@@ -199,7 +199,7 @@ namespace Autodesk.Melrolia.OpenMelrolia {
             } 
             get {
                 IntPtr cPtr = libOpenMelroliaNetPINVOKE.MFnLayeredShader_hardwareShader_get(swigCPtr);
-                MColor ret = (cPtr == IntPtr.Zero) ? null : new MColor(cPtr, true);
+                MColor ret = (cPtr == IntPtr.Zero) ? null : new MColor(cPtr, false);
             if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
                 return ret;
             } 

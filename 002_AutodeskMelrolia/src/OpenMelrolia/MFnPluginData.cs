@@ -113,9 +113,9 @@ namespace Autodesk.Melrolia.OpenMelrolia {
         public MTypeId typeId {
             get {
                 IntPtr cPtr = libOpenMelroliaNetPINVOKE.MFnPluginData_typeId_get(swigCPtr);
-                // A zero pointer gives null. Otherwise the wrapper owns the returned id and
-                // deletes it on Dispose.
-                MTypeId ret = (cPtr == IntPtr.Zero) ? null : new MTypeId(cPtr, true);
+                // A zero pointer gives null. Otherwise the id is wrapped without ownership, so
+                // Dispose leaves the native id alone.
+                MTypeId ret = (cPtr == IntPtr.Zero) ? null : new MTypeId(cPtr, false);
                 if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
                 return ret;
             } 

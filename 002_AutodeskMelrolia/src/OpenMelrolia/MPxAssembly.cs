@@ -418,9 +418,9 @@ public class MPxAssembly : MPxNode {
   public MTypeId typeId {
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxAssembly_typeId_get(swigCPtr);
-      // A zero pointer gives null instead of a wrapper around nothing. A non-zero pointer is owned
-      // by the new MTypeId.
-      MTypeId ret = (cPtr == IntPtr.Zero) ? null : new MTypeId(cPtr, true);
+      // A zero pointer gives null instead of a wrapper around nothing. A non-zero pointer stays
+      // owned by native code; the new MTypeId only refers to it.
+      MTypeId ret = (cPtr == IntPtr.Zero) ? null : new MTypeId(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 

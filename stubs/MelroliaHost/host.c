@@ -152,7 +152,7 @@ void MFnPlugin_deregisterNode(FnPlugin *f, unsigned *typeId)
 void *new_MPxCommand(void) { return calloc(1, sizeof(PxCmd)); }
 void MPxCommand_director_connect(PxCmd *c, DelFn del, DoItFn doIt, VoidFn undoIt, VoidFn redoIt, BoolFn isUndoable, BoolFn hasSyntax)
 { c->del = del; c->doIt = doIt; c->undoIt = undoIt; c->redoIt = redoIt; c->isUndoable = isUndoable; c->hasSyntax = hasSyntax; }
-void *MPxCommand_syntax_get(PxCmd *c) { Syntax *s = calloc(1, sizeof *s); if (c->syntax) *s = *c->syntax; return s; }
+void *MPxCommand_syntax_get(PxCmd *c) { return c->syntax; }
 void MPxCommand_setResult__SWIG_2(double value) { snprintf(result, sizeof result, "%g", value); }
 void MGlobal_displayInfo(const char *message) { size_t n = strlen(out); snprintf(out + n, sizeof out - n, "%s\n", message); }
 void MGlobal_displayError(const char *message) { size_t n = strlen(out); snprintf(out + n, sizeof out - n, "Error: %s\n", message); }

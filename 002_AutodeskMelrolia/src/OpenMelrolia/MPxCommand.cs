@@ -281,9 +281,9 @@ public class MPxCommand : IDisposable {
   public MSyntax syntax {
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxCommand_syntax_get(swigCPtr);
-      // A zero pointer gives null. Otherwise a new wrapper is made on each read, and it is given
-      // ownership of that pointer.
-      MSyntax ret = (cPtr == IntPtr.Zero) ? null : new MSyntax(cPtr, true);
+      // A zero pointer gives null. Otherwise a new wrapper is made on each read, and it does not
+      // own that pointer.
+      MSyntax ret = (cPtr == IntPtr.Zero) ? null : new MSyntax(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 

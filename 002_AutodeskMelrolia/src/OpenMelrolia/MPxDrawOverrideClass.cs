@@ -27,9 +27,9 @@ namespace Autodesk.Melrolia.OpenMelrolia
 
         public override void unRegister(MFnPlugin plugin)
         {
-            // Deregisters through the shader override call while registering used the draw
-            // override call, both keyed by the same classification and id.
-            MDrawRegistry.deregisterShaderOverrideCreator(myAttr.Classification, myAttr.RegistID);
+            // Deregisters through the draw override call, keyed by the same classification
+            // and id used when registering.
+            MDrawRegistry.deregisterDrawOverrideCreator(myAttr.Classification, myAttr.RegistID);
         }
 
         /// <summary>

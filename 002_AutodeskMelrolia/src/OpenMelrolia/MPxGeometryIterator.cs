@@ -349,6 +349,8 @@ public class MPxGeometryIterator : IDisposable {
   public object geometry() {
     IntPtr gcHandlePtr = libOpenMelroliaNetPINVOKE.MPxGeometryIterator_geometry(swigCPtr);
     if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
+    if (gcHandlePtr == IntPtr.Zero)
+      return null;
     GCHandle gcHandle = GCHandle.FromIntPtr(gcHandlePtr);
     return gcHandle.Target;
   }

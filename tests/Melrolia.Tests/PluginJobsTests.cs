@@ -4,6 +4,17 @@ using Autodesk.Melrolia.OpenMelrolia;
 using MelroliaHost;
 using Xunit;
 
+// The test assembly is a plug-in too: one node whose attribute fields are declared on its base class.
+[assembly: MPxNodeClass(typeof(InheritedAttributesNode), "inheritedNode", 0x00081001)]
+
+public class NodeAttributes : MPxNode
+{
+    [MPxNodeNumericAttribute("in", "input", MFnNumericData.Type.kDouble)]
+    public static MObject input;
+}
+
+public class InheritedAttributesNode : NodeAttributes { }
+
 // Each test loads the example plug-in as the host does (MelroliaHost.Host -> PluginLoader) and
 // unloads it afterwards; the host's native side is the stand-in stubs/MelroliaHost/host.c.
 public class PluginJobsTests : IDisposable
@@ -39,6 +50,17 @@ public class PluginJobsTests : IDisposable
     {
         Assert.NotEqual(0, Host.host_create_node("scaleNode"));
         Assert.Equal("input/in rw,output/out r,input>output", Host.host_describe("scaleNode"));
+    }
+
+    [Fact]
+    public void Node_InitializerSetsAttributeFieldsOfABaseClass()
+    {
+        Host.Unload();
+        loaded = Host.Load(typeof(PluginJobsTests).Assembly.Location);
+        Assert.Equal(0, loaded);
+        Assert.NotEqual(0, Host.host_create_node("inheritedNode"));
+        Assert.Equal("input/in rw", Host.host_describe("inheritedNode"));
+        Assert.NotNull(NodeAttributes.input);
     }
 
     [Fact]

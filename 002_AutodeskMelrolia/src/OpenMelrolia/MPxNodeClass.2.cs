@@ -96,7 +96,7 @@ namespace Autodesk.Melrolia.OpenMelrolia
 
                         // GetField takes the member name, so a definition on a non-field member
                         // makes field null and throws.
-                        FieldInfo field = myAttr.Type.GetField(member.Name);
+                        FieldInfo field = myAttr.Type.GetField(member.Name, BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy);
                         field.SetValue(null, attribute);
 
                         // Add throws on a duplicate long name, which aborts the whole initializer.

@@ -193,16 +193,16 @@ public class MStreamUtils : IDisposable {
   }
 
   public static MOStream stdErrorStream() {
-    // The wrapper is built as owning the returned native pointer, so disposing it releases that
-    // native stream object.
-    MOStream ret = new MOStream(libOpenMelroliaNetPINVOKE.MStreamUtils_stdErrorStream(), true);
+    // The wrapper is built as not owning the returned native pointer, so disposing it leaves that
+    // shared native stream object alive.
+    MOStream ret = new MOStream(libOpenMelroliaNetPINVOKE.MStreamUtils_stdErrorStream(), false);
     if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
 
   public static MOStream stdOutStream() {
-    MOStream ret = new MOStream(libOpenMelroliaNetPINVOKE.MStreamUtils_stdOutStream(), true);
+    MOStream ret = new MOStream(libOpenMelroliaNetPINVOKE.MStreamUtils_stdOutStream(), false);
     if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -91,8 +91,8 @@ public class MTimeArray : IList<MTime>, IDisposable {
 
   public void CopyTo(MTime[] array, int arrayIndex)
   {
-    for (int i = arrayIndex, j = 0; i < Count && j < array.Length; ++i, ++j) {
-      array[i] = this[i];
+    for (int i = 0, j = arrayIndex; i < Count && j < array.Length; ++i, ++j) {
+      array[j] = this[i];
     }
   }
 

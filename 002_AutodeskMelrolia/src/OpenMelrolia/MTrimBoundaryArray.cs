@@ -88,8 +88,8 @@ public class MTrimBoundaryArray : IList<MObjectArray>, IDisposable {
 
   public void CopyTo(MObjectArray[] array, int arrayIndex)
   {
-    for (int i = arrayIndex, j = 0; i < Count && j < array.Length; ++i, ++j) {
-      array[i] = this[i];
+    for (int i = 0, j = arrayIndex; i < Count && j < array.Length; ++i, ++j) {
+      array[j] = this[i];
     }
   }
 

@@ -64,8 +64,8 @@ public class MUint64Array : IList<ulong>, IDisposable {
 
   public void CopyTo(ulong[] array, int arrayIndex)
   {
-    for (int i = arrayIndex, j = 0; i < Count && j < array.Length; ++i, ++j) {
-      array[i] = this[i];
+    for (int i = 0, j = arrayIndex; i < Count && j < array.Length; ++i, ++j) {
+      array[j] = this[i];
     }
   }
 

@@ -53,8 +53,8 @@ public class MUintArray : IList<uint>, IDisposable {
   }
   
  	public void CopyTo(uint[] array, int arrayIndex) {
-    for (int i = arrayIndex, j = 0; i < this.length && j < array.Length; ++i, ++j)
-      array[i] = this[i];
+    for (int i = 0, j = arrayIndex; i < this.length && j < array.Length; ++i, ++j)
+      array[j] = this[i];
   }
 
  	public int Count {

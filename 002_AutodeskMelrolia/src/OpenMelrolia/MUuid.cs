@@ -5,10 +5,10 @@ using System.Runtime.InteropServices;
 
 public class MUuid : IDisposable {
   /// <summary>
-  /// Static: Data is one value shared by every MUuid instance, and setting it through one instance
-  /// changes it for all.
+  /// Data is one value held by each MUuid instance, and setting it through one instance
+  /// changes it for that instance only.
   /// </summary>
-  static object _data;
+  object _data;
   public object Data {
     get {
       return _data;

@@ -74,11 +74,11 @@ public partial class MVectorArray: IList<MVector>, IDisposable {
 
     public void CopyTo(MVector[] array, int arrayIndex)
     {
-        for (int sourceIndex = arrayIndex, destIndex = 0;
+        for (int sourceIndex = 0, destIndex = arrayIndex;
                 sourceIndex < this.length && destIndex < array.Length;
                 ++sourceIndex, ++destIndex)
         {
-            array[sourceIndex] = this[sourceIndex];
+            array[destIndex] = this[sourceIndex];
         }
     }
 

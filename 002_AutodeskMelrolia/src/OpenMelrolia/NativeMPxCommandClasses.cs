@@ -175,6 +175,7 @@ class MPxConstraintCommandClass: MPxCommandClassBase
 		Autodesk.Melrolia.OpenMelroliaAnim.MPxConstraintCommand obj;
 		try {
 			obj = System.Activator.CreateInstance(myAttr.Type) as Autodesk.Melrolia.OpenMelroliaAnim.MPxConstraintCommand;
+			obj.CommandClass = this;
 			obj.MakeNativeTakeOwnership();
 
 			// Lets the host call back into appendSyntax to add attribute-declared flags to this
@@ -184,7 +185,7 @@ class MPxConstraintCommandClass: MPxCommandClassBase
 		} catch (Exception) {
 			return IntPtr.Zero;
 		}
-		return base.Creator();
+		return Autodesk.Melrolia.OpenMelroliaAnim.MPxConstraintCommand.getCPtr(obj).Handle;
 	}
 
     private appendSyntaxHelperHandle myAppendSyntaxInvoker;

@@ -167,9 +167,9 @@ public class MCallbackIdArray : IList<ulong>, IDisposable{
    */
   public void CopyTo(ulong[] array, int arrayIndex)
   {
-      for(int i=0,j=arrayIndex; j<this.length && i<array.Length; j++,i++)
+      for(int i=0,j=arrayIndex; i<this.length && j<array.Length; j++,i++)
       {
-          array[j] = this[j];
+          array[j] = this[i];
       }
   }
 
@@ -484,7 +484,7 @@ public partial class MColorArray : IList<MColor>, IDisposable{
   {
      for (int i = 0; i < this.length; i++)
      {
-        if (object.ReferenceEquals(this[i], item))
+        if (MColor.getCPtr(this[i]).Handle == MColor.getCPtr(item).Handle)
             return i;
      }
      return -1;
@@ -597,9 +597,9 @@ public partial class MColorArray : IList<MColor>, IDisposable{
    */
   public void CopyTo(MColor[] array, int arrayIndex)
   {
-      for(int i=0,j=arrayIndex; j<this.length && i<array.Length; j++,i++)
+      for(int i=0,j=arrayIndex; i<this.length && j<array.Length; j++,i++)
       {
-          array[j] = this[j];
+          array[j] = this[i];
       }
   }
 
@@ -651,7 +651,7 @@ public partial class MColorArray : IList<MColor>, IDisposable{
   {
       for (int i = 0; i < this.length; i++)
       {
-          if (object.ReferenceEquals(this[i], item))
+          if (MColor.getCPtr(this[i]).Handle == MColor.getCPtr(item).Handle)
           {
               this.remove((uint)i);
               return true;

@@ -25,7 +25,7 @@ namespace Autodesk.Melrolia.OpenMelroliaAnim {
         #region IList<MAnimCurveClipboardItem> Members
         public int IndexOf(MAnimCurveClipboardItem item) {
             for (int i = 0; i < this.length; i++) {
-                if (this[i] == item) {
+                if (MAnimCurveClipboardItem.getCPtr(this[i]).Handle == MAnimCurveClipboardItem.getCPtr(item).Handle) {
                     return i;
                 }
             }
@@ -74,7 +74,7 @@ namespace Autodesk.Melrolia.OpenMelroliaAnim {
         }
         public bool Remove(MAnimCurveClipboardItem item) {
             for (int i = 0; i < this.length; i++) {
-                if (this[i] == item) {
+                if (MAnimCurveClipboardItem.getCPtr(this[i]).Handle == MAnimCurveClipboardItem.getCPtr(item).Handle) {
                     // Only the first matching position is removed, and true is returned straight
                     // after it.
                     this.remove((uint)i);

@@ -327,8 +327,8 @@ public class MFnMotionPath : MFnDependencyNode {
     get {
       IntPtr cPtr = libOpenMelroliaAnimNetPINVOKE.MFnMotionPath_uTimeStart_get(swigCPtr);
       // Returns null when the native side gives no pointer. Otherwise each get builds a new
-      // wrapper that owns the returned pointer.
-      Autodesk.Melrolia.OpenMelrolia.MTime ret = (cPtr == IntPtr.Zero) ? null : new Autodesk.Melrolia.OpenMelrolia.MTime(cPtr, true);
+      // wrapper that does not own the returned pointer, which points into the native object.
+      Autodesk.Melrolia.OpenMelrolia.MTime ret = (cPtr == IntPtr.Zero) ? null : new Autodesk.Melrolia.OpenMelrolia.MTime(cPtr, false);
       if (libOpenMelroliaAnimNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaAnimNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
@@ -342,7 +342,7 @@ public class MFnMotionPath : MFnDependencyNode {
     get {
       IntPtr cPtr = libOpenMelroliaAnimNetPINVOKE.MFnMotionPath_uTimeEnd_get(swigCPtr);
       // Same null and ownership rules as uTimeStart.
-      Autodesk.Melrolia.OpenMelrolia.MTime ret = (cPtr == IntPtr.Zero) ? null : new Autodesk.Melrolia.OpenMelrolia.MTime(cPtr, true);
+      Autodesk.Melrolia.OpenMelrolia.MTime ret = (cPtr == IntPtr.Zero) ? null : new Autodesk.Melrolia.OpenMelrolia.MTime(cPtr, false);
       if (libOpenMelroliaAnimNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaAnimNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 

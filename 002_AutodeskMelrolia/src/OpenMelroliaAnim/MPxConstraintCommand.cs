@@ -347,8 +347,8 @@ namespace Autodesk.Melrolia.OpenMelroliaAnim {
 			get {
 				IntPtr cPtr = libOpenMelroliaAnimNetPINVOKE.MPxConstraintCommand__syntax_get(swigCPtr);
 				// A zero native pointer yields null rather than an empty MSyntax. A non-null
-				// result is wrapped with the owning flag set.
-				MSyntax ret = (cPtr == IntPtr.Zero) ? null : new MSyntax(cPtr, true);
+				// result is wrapped without taking ownership of the native member.
+				MSyntax ret = (cPtr == IntPtr.Zero) ? null : new MSyntax(cPtr, false);
 				if (libOpenMelroliaAnimNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaAnimNetPINVOKE.SWIGPendingException.Retrieve();
 				return ret;
 			} 

@@ -392,20 +392,20 @@ namespace Autodesk.Melrolia.OpenMelroliaFX {
         }
         
         /// <summary>
-        /// Each read makes a new wrapper that owns its native object, so repeated reads give
-        /// distinct MObject instances rather than a shared one.
+        /// Each read makes a new wrapper that does not own the node's native member, so repeated
+        /// reads give distinct MObject instances rather than a shared one.
         /// </summary>
         public MObject ownerShape {
             get {
                 IntPtr cPtr = libOpenMelroliaFXNetPINVOKE.MPxEmitterNode_ownerShape_get(swigCPtr);
-                MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, true);
+                MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
                 if (libOpenMelroliaFXNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaFXNetPINVOKE.SWIGPendingException.Retrieve();
                 return ret;
             } 
         }
         
         /// <summary>
-        /// Same ownership rule as ownerShape: each read returns a fresh owning MPoint, or null for
+        /// Each read returns a fresh owning MPoint, or null for
         /// a zero pointer.
         /// </summary>
         public MPoint worldPosition {
@@ -418,7 +418,7 @@ namespace Autodesk.Melrolia.OpenMelroliaFX {
         }
         
         /// <summary>
-        /// Same ownership rule as ownerShape, for the matrix.
+        /// Same ownership rule as worldPosition, for the matrix.
         /// </summary>
         public MMatrix worldMatrix {
             get {

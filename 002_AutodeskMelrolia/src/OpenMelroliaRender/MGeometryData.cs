@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Threading;
 
 namespace Autodesk.Melrolia.OpenMelroliaRender
 {
@@ -14,9 +15,11 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
     internal bool swigCMemOwn;
     /// <summary>
     /// Keeps the caller's data object reachable while native code holds a pointer to its handle. It
-    /// is freed on Dispose.
+    /// is freed on Dispose of the last wrapper that shares it.
     /// </summary>
     internal GCHandle _gcHandle;
+    // Count of wrappers sharing _gcHandle after a copy; null when the handle is not shared.
+    private int[] _gcHandleRefs;
 
     public MGeometryData(IntPtr cPtr, bool cMemoryOwn)
     {
@@ -54,6 +57,11 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
       // throwing InvalidOperationException.
       if (!this._gcHandle.IsAllocated)
         return;
+      if (this._gcHandleRefs != null && Interlocked.Decrement(ref this._gcHandleRefs[0]) > 0)
+      {
+        this._gcHandle = default(GCHandle);
+        return;
+      }
       this._gcHandle.Free();
     }
 
@@ -240,6 +248,21 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
       if (!(num != IntPtr.Zero))
         return;
       this._gcHandle = GCHandle.FromIntPtr(num);
+      // The copy holds the same handle as arg0, so both share one count and only the last one
+      // disposed frees it.
+      if (arg0 != null)
+      {
+        lock (arg0)
+        {
+          if (arg0._gcHandle.IsAllocated && arg0._gcHandle == this._gcHandle)
+          {
+            if (arg0._gcHandleRefs == null)
+              arg0._gcHandleRefs = new int[1] { 1 };
+            this._gcHandleRefs = arg0._gcHandleRefs;
+            Interlocked.Increment(ref this._gcHandleRefs[0]);
+          }
+        }
+      }
     }
 
     /// <summary>Returns the pointer to the actual data.</summary>

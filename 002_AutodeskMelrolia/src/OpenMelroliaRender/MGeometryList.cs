@@ -275,9 +275,9 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
       get
       {
         IntPtr cPtr = libOpenMelroliaRenderNetPINVOKE.MGeometryList_path_get(this.swigCPtr);
-        // Unlike the matrices, this wrapper owns its native path and deletes it on Dispose. A zero
-        // pointer yields null.
-        MDagPath mdagPath = cPtr == IntPtr.Zero ? (MDagPath) null : new MDagPath(cPtr, true);
+        // Like the matrices, this wrapper does not own its native path, so Dispose never deletes
+        // it. A zero pointer yields null.
+        MDagPath mdagPath = cPtr == IntPtr.Zero ? (MDagPath) null : new MDagPath(cPtr, false);
         if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending)
           throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
         return mdagPath;

@@ -212,9 +212,9 @@ public MIndexBufferDescriptor(MIndexBufferDescriptor.IndexType type, string name
     } 
     get {
       IntPtr cPtr = libOpenMelroliaRenderNetPINVOKE.MHWRender_MIndexBufferDescriptor_component_get(swigCPtr);
-      // Each read creates a new MObject wrapper with its ownership flag set. A zero native pointer
+      // Each read creates a new MObject wrapper that does not own the native member. A zero native pointer
       // comes back as null rather than as an empty wrapper.
-      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, true);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 

@@ -110,8 +110,8 @@ namespace Autodesk.Melrolia.OpenMelroliaRender.MHWRender
 
         public virtual MUserData prepareForDraw(MDagPath objPath, MDagPath cameraPath, MFrameContext frameContext, MUserData oldData)
         {
-            // Always calls the plain native entry, whether or not a subclass overrides this.
-            IntPtr cPtr = libOpenMelroliaRenderNetPINVOKE.MHWRender_MPxDrawOverride_prepareForDraw(swigCPtr, MDagPath.getCPtr(objPath), MDagPath.getCPtr(cameraPath), MFrameContext.getCPtr(frameContext), MUserData.getCPtr(oldData));
+            // Calls the explicit native entry when a subclass overrides this, else the plain one.
+            IntPtr cPtr = (SwigDerivedClassHasMethod("prepareForDraw", swigMethodTypes8)) ? libOpenMelroliaRenderNetPINVOKE.MHWRender_MPxDrawOverride_prepareForDrawSwigExplicitMPxDrawOverride(swigCPtr, MDagPath.getCPtr(objPath), MDagPath.getCPtr(cameraPath), MFrameContext.getCPtr(frameContext), MUserData.getCPtr(oldData)) : libOpenMelroliaRenderNetPINVOKE.MHWRender_MPxDrawOverride_prepareForDraw(swigCPtr, MDagPath.getCPtr(objPath), MDagPath.getCPtr(cameraPath), MFrameContext.getCPtr(frameContext), MUserData.getCPtr(oldData));
             // An existing managed wrapper for the returned pointer is reused, so a subclass
             // instance keeps its own type. Otherwise the result gets a non-owning wrapper, and a
             // zero pointer gives null.

@@ -99,8 +99,8 @@ public class MRenderItem : IDisposable {
   internal bool swigCMemOwn;
 
   /// <summary>
-  /// Holds the bridge from a setShaderFromNode overload only while its native call runs. It is
-  /// assigned only when empty and reset to null in the finally block.
+  /// Holds the bridge from the latest setShaderFromNode overload that takes a callback, so the
+  /// delegate handed to native code stays referenced after the call returns.
   /// </summary>
   LinkLostCallbackBridge _linkLostCallbackBridge;
 
@@ -319,9 +319,9 @@ public class MRenderItem : IDisposable {
     }
     finally
     {
-      // Always cleared, whether the native call returns or throws. After return the instance no
-      // longer references the bridge.
-      _linkLostCallbackBridge = null;
+      // Always set, whether the native call returns or throws. After return the instance still
+      // references the bridge.
+      _linkLostCallbackBridge = tmp_linkLostCb;
     }
 
   }
@@ -338,7 +338,7 @@ public class MRenderItem : IDisposable {
     }
     finally
     {
-      _linkLostCallbackBridge = null;
+      _linkLostCallbackBridge = tmp_linkLostCb;
     }
   }
 
@@ -354,7 +354,7 @@ public class MRenderItem : IDisposable {
     }
     finally
     {
-      _linkLostCallbackBridge = null;
+      _linkLostCallbackBridge = tmp_linkLostCb;
     }
   }
 

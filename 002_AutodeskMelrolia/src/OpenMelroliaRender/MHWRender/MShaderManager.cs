@@ -1,6 +1,7 @@
 namespace Autodesk.Melrolia.OpenMelroliaRender.MHWRender {
   using System;
   using System.Runtime.InteropServices;
+  using System.Runtime.CompilerServices;
 
   public class MShaderManager : IDisposable {
     /// <summary>
@@ -16,6 +17,15 @@ namespace Autodesk.Melrolia.OpenMelroliaRender.MHWRender {
     /// callback overload resets them before returning.
     /// </summary>
     private LinkLostCallbackBridge _linkLostCBhelper;
+    /// <summary>
+    /// Keeps each link-lost bridge reachable for as long as the shader instance it was built for.
+    /// </summary>
+    private static readonly ConditionalWeakTable<MShaderInstance, LinkLostCallbackBridge> _linkLostHolders = new ConditionalWeakTable<MShaderInstance, LinkLostCallbackBridge>();
+
+    private static MShaderInstance keepLinkLost(MShaderInstance instance, LinkLostCallbackBridge bridge) {
+      if (instance != null) _linkLostHolders.Add(instance, bridge);
+      return instance;
+    }
 
     /// <summary>
     /// cMemoryOwn records whether this wrapper is responsible for the native object. Dispose reads
@@ -321,7 +331,7 @@ namespace Autodesk.Melrolia.OpenMelroliaRender.MHWRender {
 
     public MShaderInstance getShaderFromNode(Autodesk.Melrolia.OpenMelrolia.MObject shaderNode, Autodesk.Melrolia.OpenMelrolia.MDagPath path, MShaderManager.LinkLostCb linkLostCb, Autodesk.Melrolia.OpenMelrolia.MUserData linkLostUserData, MShaderInstance.DrawCb preCb, MShaderInstance.DrawCb postCb, bool nonTextured) {
       // The link-lost bridge is stored in _linkLostCBhelper only while the native call runs. The
-      // finally block clears it, and it is not copied onto the returned instance.
+      // finally block clears it; the returned instance keeps it reachable through _linkLostHolders.
       LinkLostCallbackBridge linkLostCBhelper = new LinkLostCallbackBridge(linkLostCb);
       if( _linkLostCBhelper == null)   _linkLostCBhelper = linkLostCBhelper;
       
@@ -339,7 +349,7 @@ namespace Autodesk.Melrolia.OpenMelroliaRender.MHWRender {
       try {
       IntPtr tmp = libOpenMelroliaRenderNetPINVOKE.MHWRender_MShaderManager_getShaderFromNode__SWIG_0(swigCPtr, Autodesk.Melrolia.OpenMelrolia.MObject.getCPtr(shaderNode), Autodesk.Melrolia.OpenMelrolia.MDagPath.getCPtr(path), linkLostCBhelper.LinkLostCbBridge, Autodesk.Melrolia.OpenMelrolia.MUserData.getCPtr(linkLostUserData), preCBhelper.DrawCbBridge, postCBhelper.DrawCbBridge, nonTextured);
       if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
-      return (tmp == IntPtr.Zero) ? null : new MShaderInstance(tmp, false) {preCbHolder = _preCBhelper, postCbHolder = _postCBhelper};
+      return keepLinkLost((tmp == IntPtr.Zero) ? null : new MShaderInstance(tmp, false) {preCbHolder = _preCBhelper, postCbHolder = _postCBhelper}, linkLostCBhelper);
       } finally {
         // All three fields are cleared, so a failed or successful lookup leaves nothing behind for
         // the next call.
@@ -365,7 +375,7 @@ namespace Autodesk.Melrolia.OpenMelroliaRender.MHWRender {
       try {
       IntPtr tmp = libOpenMelroliaRenderNetPINVOKE.MHWRender_MShaderManager_getShaderFromNode__SWIG_1(swigCPtr, Autodesk.Melrolia.OpenMelrolia.MObject.getCPtr(shaderNode), Autodesk.Melrolia.OpenMelrolia.MDagPath.getCPtr(path), linkLostCBhelper.LinkLostCbBridge, Autodesk.Melrolia.OpenMelrolia.MUserData.getCPtr(linkLostUserData), preCBhelper.DrawCbBridge, postCBhelper.DrawCbBridge);
       if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
-      return (tmp == IntPtr.Zero) ? null : new MShaderInstance(tmp, false) {preCbHolder = _preCBhelper, postCbHolder = _postCBhelper};
+      return keepLinkLost((tmp == IntPtr.Zero) ? null : new MShaderInstance(tmp, false) {preCbHolder = _preCBhelper, postCbHolder = _postCBhelper}, linkLostCBhelper);
       } finally {
         _linkLostCBhelper = null;
         _preCBhelper = null;      _postCBhelper = null;
@@ -386,7 +396,7 @@ namespace Autodesk.Melrolia.OpenMelroliaRender.MHWRender {
       try {
         IntPtr tmp = libOpenMelroliaRenderNetPINVOKE.MHWRender_MShaderManager_getShaderFromNode__SWIG_2(swigCPtr, Autodesk.Melrolia.OpenMelrolia.MObject.getCPtr(shaderNode), Autodesk.Melrolia.OpenMelrolia.MDagPath.getCPtr(path), linkLostCBhelper.LinkLostCbBridge, Autodesk.Melrolia.OpenMelrolia.MUserData.getCPtr(linkLostUserData), preCBhelper.DrawCbBridge);
         if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
-        return (tmp == IntPtr.Zero) ? null : new MShaderInstance(tmp, false) {preCbHolder = _preCBhelper, postCbHolder = _postCBhelper};
+        return keepLinkLost((tmp == IntPtr.Zero) ? null : new MShaderInstance(tmp, false) {preCbHolder = _preCBhelper, postCbHolder = _postCBhelper}, linkLostCBhelper);
       } finally {
         _linkLostCBhelper = null;
         _preCBhelper = null;      _postCBhelper = null;
@@ -405,7 +415,7 @@ namespace Autodesk.Melrolia.OpenMelroliaRender.MHWRender {
       try {
         IntPtr tmp = libOpenMelroliaRenderNetPINVOKE.MHWRender_MShaderManager_getShaderFromNode__SWIG_3(swigCPtr, Autodesk.Melrolia.OpenMelrolia.MObject.getCPtr(shaderNode), Autodesk.Melrolia.OpenMelrolia.MDagPath.getCPtr(path), linkLostCBhelper.LinkLostCbBridge, Autodesk.Melrolia.OpenMelrolia.MUserData.getCPtr(linkLostUserData));
         if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
-        return (tmp == IntPtr.Zero) ? null : new MShaderInstance(tmp, false) {preCbHolder = _preCBhelper, postCbHolder = _postCBhelper};
+        return keepLinkLost((tmp == IntPtr.Zero) ? null : new MShaderInstance(tmp, false) {preCbHolder = _preCBhelper, postCbHolder = _postCBhelper}, linkLostCBhelper);
       } finally {
         _linkLostCBhelper = null;
       }
@@ -419,7 +429,7 @@ namespace Autodesk.Melrolia.OpenMelroliaRender.MHWRender {
       try {
         IntPtr tmp = libOpenMelroliaRenderNetPINVOKE.MHWRender_MShaderManager_getShaderFromNode__SWIG_4(swigCPtr, Autodesk.Melrolia.OpenMelrolia.MObject.getCPtr(shaderNode), Autodesk.Melrolia.OpenMelrolia.MDagPath.getCPtr(path), linkLostCBhelper.LinkLostCbBridge);
         if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
-        return (tmp == IntPtr.Zero) ? null : new MShaderInstance(tmp, false) {preCbHolder = _preCBhelper, postCbHolder = _postCBhelper};
+        return keepLinkLost((tmp == IntPtr.Zero) ? null : new MShaderInstance(tmp, false) {preCbHolder = _preCBhelper, postCbHolder = _postCBhelper}, linkLostCBhelper);
       } finally {
         _linkLostCBhelper = null;
       }

@@ -34,11 +34,11 @@ public class MRenderPassRegistry : IDisposable {
   }
 
   /// <summary>
-  /// The result always owns its pointer, so disposing or finalizing it deletes the native
+  /// The result does not own its pointer; the registry keeps the native
   /// definition. A zero pointer still yields a wrapper, never null.
   /// </summary>
   public static MRenderPassDef getRenderPassDefinition(string passID) {
-    MRenderPassDef ret = new MRenderPassDef(libOpenMelroliaRenderNetPINVOKE.MRenderPassRegistry_getRenderPassDefinition__SWIG_0(passID), true);
+    MRenderPassDef ret = new MRenderPassDef(libOpenMelroliaRenderNetPINVOKE.MRenderPassRegistry_getRenderPassDefinition__SWIG_0(passID), false);
     if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -131,10 +131,10 @@ public class MSwatchRenderBase : IDisposable {
 
     public MObject swatchNode {
     get {
-      // A zero pointer comes back as null. Otherwise each read builds a new owning MObject, and
-      // each returned wrapper deletes the native object it was given when disposed.
+      // A zero pointer comes back as null. Otherwise each read builds a new non-owning MObject, so
+      // disposing the returned wrapper leaves the native object in place.
       IntPtr cPtr = libOpenMelroliaRenderNetPINVOKE.MSwatchRenderBase_swatchNode_get(swigCPtr);
-      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, true);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
@@ -147,7 +147,7 @@ public class MSwatchRenderBase : IDisposable {
     get {
       // Same null and ownership rules as swatchNode.
       IntPtr cPtr = libOpenMelroliaRenderNetPINVOKE.MSwatchRenderBase_node_get(swigCPtr);
-      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, true);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 

@@ -227,9 +227,9 @@ namespace Autodesk.Melrolia.OpenMelroliaUI {
     public static MMaterial defaultMaterial { 
       get {
         global::System.IntPtr tmpValue = libOpenMelroliaUINetPINVOKE.MMaterial_defaultMaterial_get();
-        // Every read builds a new wrapper that owns its pointer. Each returned instance should be
-        // disposed separately.
-        MMaterial ret = (tmpValue == global::System.IntPtr.Zero) ? null : new MMaterial(tmpValue, true);
+        // Every read builds a new wrapper that borrows the shared native default. Disposing a
+        // returned instance leaves the native object alive.
+        MMaterial ret = (tmpValue == global::System.IntPtr.Zero) ? null : new MMaterial(tmpValue, false);
         if (libOpenMelroliaUINetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaUINetPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       } 

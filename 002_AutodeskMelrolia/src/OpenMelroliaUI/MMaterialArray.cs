@@ -84,9 +84,9 @@ namespace Autodesk.Melrolia.OpenMelroliaUI {
 
 
       public void CopyTo(MMaterial[] array, int arrayIndex) {
-       for(int i = arrayIndex, j=0; i < this.length && j < array.Length; i++, j++)
+       for(int i = 0, j = arrayIndex; i < this.length && j < array.Length; i++, j++)
        {
-         array[i] = this[i];
+         array[j] = this[i];
        }
       }
 

@@ -128,7 +128,7 @@ public class MPxContextCommand : IDisposable {
   public Autodesk.Melrolia.OpenMelrolia.MSyntax _syntax {
     get {
       IntPtr retPtr = libOpenMelroliaUINetPINVOKE.MPxContextCommand__syntax_get(swigCPtr);
-      Autodesk.Melrolia.OpenMelrolia.MSyntax ret = (retPtr == IntPtr.Zero) ? null : new Autodesk.Melrolia.OpenMelrolia.MSyntax(retPtr, true);
+      Autodesk.Melrolia.OpenMelrolia.MSyntax ret = (retPtr == IntPtr.Zero) ? null : new Autodesk.Melrolia.OpenMelrolia.MSyntax(retPtr, false);
       if (libOpenMelroliaUINetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaUINetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
@@ -137,7 +137,7 @@ public class MPxContextCommand : IDisposable {
   public Autodesk.Melrolia.OpenMelrolia.MArgParser _parser {
     get {
       IntPtr retPtr = libOpenMelroliaUINetPINVOKE.MPxContextCommand__parser_get(swigCPtr);
-      Autodesk.Melrolia.OpenMelrolia.MArgParser ret = (retPtr == IntPtr.Zero) ? null : new Autodesk.Melrolia.OpenMelrolia.MArgParser(retPtr, true);
+      Autodesk.Melrolia.OpenMelrolia.MArgParser ret = (retPtr == IntPtr.Zero) ? null : new Autodesk.Melrolia.OpenMelrolia.MArgParser(retPtr, false);
       if (libOpenMelroliaUINetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaUINetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 

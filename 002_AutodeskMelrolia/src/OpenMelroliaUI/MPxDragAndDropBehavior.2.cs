@@ -323,7 +323,15 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
 		{
 			// The wrappers are created with ownership false, so they never free the native node or
 			// plug they point to.
-			return shouldBeUsedFor(new MObject(sourceNode, false), new MObject(destinationNode, false), new MPlug(sourcePlug, false), new MPlug(destinationPlug, false));
+			try
+			{
+				return shouldBeUsedFor(new MObject(sourceNode, false), new MObject(destinationNode, false), new MPlug(sourcePlug, false), new MPlug(destinationPlug, false));
+			}
+			catch (Exception e)
+			{
+				ReportDirectorException(e);
+				return false;
+			}
 		}
 
 		private int SwigDirectorconnectAttrToAttr(IntPtr sourcePlug, IntPtr destinationPlug, bool force)

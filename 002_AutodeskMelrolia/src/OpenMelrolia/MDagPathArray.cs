@@ -56,7 +56,7 @@ public class MDagPathArray : System.Collections.Generic.IList<MDagPath>, System.
   public int IndexOf(MDagPath item) {
     for(int i = 0; i < length; i++) 
     {
-      if(this[i] == item) 
+      if(MDagPath.getCPtr(this[i]).Handle == MDagPath.getCPtr(item).Handle) 
       {
         return i;
       }
@@ -108,7 +108,7 @@ public class MDagPathArray : System.Collections.Generic.IList<MDagPath>, System.
   public bool Remove(MDagPath item) {
     for(int i = 0; i < length; i++) 
     {
-      if(this[i] == item) 
+      if(MDagPath.getCPtr(this[i]).Handle == MDagPath.getCPtr(item).Handle) 
       {
         // Only the first matching element is removed.
         remove((uint)i);

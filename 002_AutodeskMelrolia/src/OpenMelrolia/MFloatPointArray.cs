@@ -54,7 +54,7 @@ public partial class MFloatPointArray : IList<MFloatPoint>, IDisposable {
   /// </summary>
   public int IndexOf(MFloatPoint item) {
     for (int i = 0; i < (int)this.length; ++i) {
-      if (this[i] == item) {
+      if (MFloatPoint.getCPtr(this[i]).Handle == MFloatPoint.getCPtr(item).Handle) {
         return i;
       }
     }
@@ -114,7 +114,7 @@ public partial class MFloatPointArray : IList<MFloatPoint>, IDisposable {
   /// </summary>
   public bool Remove(MFloatPoint item) {
     for (int i = 0; i < (int)this.length; ++i) {
-      if (this[i] == item) {
+      if (MFloatPoint.getCPtr(this[i]).Handle == MFloatPoint.getCPtr(item).Handle) {
         this.remove((uint)i);
         return true;
       }

@@ -45,11 +45,11 @@ namespace Autodesk.Melrolia.OpenMelrolia {
     }
 
       /// <summary>
-      /// Relies on the == operator defined for MFloatVector. Returns the first match only.
+      /// Matches the element that refers to the same native vector. Returns the first match only.
       /// </summary>
       public int IndexOf(MFloatVector item) {
           for (int i = 0; i < this.length; ++i) {
-              if (this[i] == item)
+              if (MFloatVector.getCPtr(this[i]).Handle == MFloatVector.getCPtr(item).Handle)
                   return i;
           }
           return -1;
@@ -115,7 +115,7 @@ namespace Autodesk.Melrolia.OpenMelrolia {
       /// </summary>
       public bool Remove(MFloatVector item) {
           for (int i = 0; i < this.length; ++i) {
-              if (this[i] == item) {
+              if (MFloatVector.getCPtr(this[i]).Handle == MFloatVector.getCPtr(item).Handle) {
                   this.remove((uint)i);
                   return true;
               }

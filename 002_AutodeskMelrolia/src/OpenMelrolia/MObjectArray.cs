@@ -42,12 +42,12 @@ namespace Autodesk.Melrolia.OpenMelrolia {
           return GetEnumerator();   
       }
       /// <summary>
-      /// Matching uses the == operator of MObject, and only the first match is reported.
+      /// Matches the element that refers to the same native MObject, and only the first match is reported.
       /// </summary>
       public int IndexOf(MObject item)
       {
           for (int i = 0; i < this.length; i++)
-              if (this[i] == item)
+              if (MObject.getCPtr(this[i]).Handle == MObject.getCPtr(item).Handle)
                   return i;
           return -1;
       }
@@ -107,7 +107,7 @@ namespace Autodesk.Melrolia.OpenMelrolia {
       public bool Remove(MObject item)
       {
           for (int i = 0; i < this.length; i++)
-              if (this[i] == item)
+              if (MObject.getCPtr(this[i]).Handle == MObject.getCPtr(item).Handle)
               {
                   remove((uint)i);
                   return true;

@@ -76,9 +76,9 @@ public class MPlugArray : IList<MPlug>, IDisposable {
   {
       for (int i = 0; i < this.length; ++i)
       {
-          // Returns the first match, so with duplicates the lowest index wins. What counts as
-          // equal is decided by MPlug's == operator.
-          if(this[i] == item)
+          // Returns the first element that refers to the same native plug, so with duplicates the
+          // lowest index wins.
+          if(MPlug.getCPtr(this[i]).Handle == MPlug.getCPtr(item).Handle)
           {
               return i;
           }
@@ -143,7 +143,7 @@ public class MPlugArray : IList<MPlug>, IDisposable {
       // affects the loop.
       for (uint ix = 0; ix < this.length; ++ix)
       {
-        if (this[(int)ix] == item)
+        if (MPlug.getCPtr(this[(int)ix]).Handle == MPlug.getCPtr(item).Handle)
         {
             this.remove(ix);
             return true;

@@ -50,13 +50,13 @@ public class MTimeArray : IList<MTime>, IDisposable {
   }
 
   /// <summary>
-  /// Compares with MTime's == operator and returns the first match. Returns -1 when nothing
+  /// Returns the first element that refers to the same native MTime. Returns -1 when nothing
   /// matches, including on an empty array.
   /// </summary>
   public int IndexOf(MTime item)
   {
     for (int i = 0; i < Count; ++i) {
-      if (this[i] == item)
+      if (MTime.getCPtr(this[i]).Handle == MTime.getCPtr(item).Handle)
         return i;
     }
     return -1;
@@ -113,7 +113,7 @@ public class MTimeArray : IList<MTime>, IDisposable {
   /// </summary>
   public bool Remove(MTime item) {
     for (int i = 0; i < Count; ++i) {
-      if (this[i] == item)
+      if (MTime.getCPtr(this[i]).Handle == MTime.getCPtr(item).Handle)
       {
         remove((uint)i);
         return true;

@@ -38,7 +38,7 @@ public partial class MVectorArray: IList<MVector>, IDisposable {
     {
         for (int i = 0; i < length; ++i)
         {
-            if (this[i] == item)
+            if (MVector.getCPtr(this[i]).Handle == MVector.getCPtr(item).Handle)
                 return i;
         }
         return -1;
@@ -105,7 +105,7 @@ public partial class MVectorArray: IList<MVector>, IDisposable {
     {
         for (int i = 0; i < length; i++)
         {
-            if (this[i] == item)
+            if (MVector.getCPtr(this[i]).Handle == MVector.getCPtr(item).Handle)
             {
                 this.remove((uint)i);
                 return true;

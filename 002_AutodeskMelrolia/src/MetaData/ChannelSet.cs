@@ -345,7 +345,8 @@ public class ChannelSet : global::System.IDisposable, global::System.Collections
     }
 
     public int GetHashCode(ChannelSerializer obj) {
-      return ChannelSerializer.getCPtr(obj).Handle.ToInt32();
+      // Equals uses itemcomparer, which offers no matching hash, so every item shares one hash.
+      return 0;
     }
   }
 

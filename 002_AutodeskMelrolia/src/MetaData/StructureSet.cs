@@ -54,11 +54,11 @@ public class StructureSet : System.IDisposable, System.Collections.Generic.ISet<
     }
 
     /// <summary>
-    /// Hashes the native pointer, so two separate wrappers around one native serializer land in the
-    /// same bucket.
+    /// The hash is the same for every item, so items that the native comparer finds equal
+    /// always hash alike.
     /// </summary>
     public int GetHashCode(StructureSerializer obj) {
-      return StructureSerializer.getCPtr(obj).Handle.GetHashCode();
+      return 0;
     }
   }
 

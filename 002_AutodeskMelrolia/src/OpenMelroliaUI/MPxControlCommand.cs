@@ -293,7 +293,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI {
     public Autodesk.Melrolia.OpenMelrolia.MSyntax _syntax {
       get {
         IntPtr cPtr = libOpenMelroliaUINetPINVOKE.MPxControlCommand__syntax_get(swigCPtr);
-        Autodesk.Melrolia.OpenMelrolia.MSyntax ret = (cPtr == IntPtr.Zero) ? null : new Autodesk.Melrolia.OpenMelrolia.MSyntax(cPtr, true);
+        Autodesk.Melrolia.OpenMelrolia.MSyntax ret = (cPtr == IntPtr.Zero) ? null : new Autodesk.Melrolia.OpenMelrolia.MSyntax(cPtr, false);
         if (libOpenMelroliaUINetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaUINetPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       } 
@@ -305,7 +305,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI {
     public Autodesk.Melrolia.OpenMelrolia.MArgParser _parser {
       get {
         IntPtr cPtr = libOpenMelroliaUINetPINVOKE.MPxControlCommand__parser_get(swigCPtr);
-        Autodesk.Melrolia.OpenMelrolia.MArgParser ret = (cPtr == IntPtr.Zero) ? null : new Autodesk.Melrolia.OpenMelrolia.MArgParser(cPtr, true);
+        Autodesk.Melrolia.OpenMelrolia.MArgParser ret = (cPtr == IntPtr.Zero) ? null : new Autodesk.Melrolia.OpenMelrolia.MArgParser(cPtr, false);
         if (libOpenMelroliaUINetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaUINetPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       } 

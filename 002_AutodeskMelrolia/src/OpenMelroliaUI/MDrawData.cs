@@ -56,8 +56,9 @@ namespace Autodesk.Melrolia.OpenMelroliaUI {
     public object geometry() {
       IntPtr cPtr = libOpenMelroliaUINetPINVOKE.MDrawData_geometry(swigCPtr);
       if (libOpenMelroliaUINetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaUINetPINVOKE.SWIGPendingException.Retrieve();
-      // The native call must return a pointer made from a managed GCHandle; a zero pointer makes
-      // FromIntPtr throw InvalidOperationException.
+      // The native call returns a pointer made from a managed GCHandle, or zero for no geometry.
+      if (cPtr == IntPtr.Zero)
+        return null;
       object ret = GCHandle.FromIntPtr(cPtr).Target;
       return ret;
     }

@@ -13,8 +13,7 @@ internal sealed class ConfigFields
         {
             // The cast throws InvalidCastException if a declared public field holds a
             // non-ConfigEntry value.
-            ConfigEntry entry = (ConfigEntry)f.GetValue(this);
-            yield return entry;
+            yield return (ConfigEntry)f.GetValue(this);
         }
     }
 }

@@ -48,15 +48,15 @@ namespace BrineNix.ToolBox.Model
             // entry is lost silently.
             try
             {
-                var _desktopPath = System.Environment.CurrentDirectory + @"\LogDirectory";
+                var logDirectory = System.Environment.CurrentDirectory + @"\LogDirectory";
                 // CreateDirectory is a no-op when the folder exists. The check only skips that
                 // call.
-                if (!Directory.Exists(_desktopPath))
+                if (!Directory.Exists(logDirectory))
                 {
-                    Directory.CreateDirectory(_desktopPath);
+                    Directory.CreateDirectory(logDirectory);
                 }
                 //根据日期判断，创建log文件，写入日志
-                var logFile = Path.Combine(_desktopPath, DateTime.Now.ToString("yyyy-MM-dd") + ".log");
+                var logFile = Path.Combine(logDirectory, DateTime.Now.ToString("yyyy-MM-dd") + ".log");
 
                 // The result is a timestamp, three spaces, then the message, e.g. "2020-01-02
                 // 03:04:05   text".

@@ -317,21 +317,21 @@ namespace BrineNix.ToolBox.Model.Repository
 
         public static void Download(string fileUrl)
         {
-            HttpWebRequest myrq = (HttpWebRequest)HttpWebRequest.Create(fileUrl);
-            myrq.Method = "GET";
-            HttpWebResponse myrp = (HttpWebResponse)myrq.GetResponse();
-            Stream st = myrp.GetResponseStream(); //此为返回的数据。
+            HttpWebRequest request = (HttpWebRequest)HttpWebRequest.Create(fileUrl);
+            request.Method = "GET";
+            HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+            Stream responseStream = response.GetResponseStream(); //此为返回的数据。
 
-            byte[] by = new byte[1024];
+            byte[] buffer = new byte[1024];
             FileStream fs = new FileStream("D:\\123.max", FileMode.Create);
-            int osize = 0;
+            int count = 0;
             // The body is copied in 1 KB chunks until Read returns 0 at the end of the stream.
-            while ((osize = st.Read(by, 0, by.Length)) > 0)
+            while ((count = responseStream.Read(buffer, 0, buffer.Length)) > 0)
             {
-                fs.Write(by, 0, osize);
+                fs.Write(buffer, 0, count);
             }
             fs.Dispose();
-            myrp.Close();
+            response.Close();
         }
     }
 }

@@ -185,19 +185,19 @@ namespace BrineNix.ToolBox.Model.Repository
                 string html = sr.ReadToEnd();
                 var jss = new System.Web.Script.Serialization.JavaScriptSerializer();
                 var data = jss.Deserialize<TResult<PageResult<List<LibResouceAwaysResult>>>>(html);
-                var datalsit = data.Data.Data;
+                var dataList = data.Data.Data;
                 Random rd = new Random();
                 // This reorders the page at random so recommendations vary between calls.
                 // rd.Next(Count - 1) yields 0..Count-2, and for a single item Next(0) returns 0.
                 // An empty list skips the loop.
-                for (int i = 0; i < datalsit.Count; i++)
+                for (int i = 0; i < dataList.Count; i++)
                 {
-                    int a = rd.Next(datalsit.Count - 1);
-                    LibResouceAwaysResult tep = datalsit[a];
-                    datalsit[a] = datalsit[i];
-                    datalsit[i] = tep;
+                    int swapIndex = rd.Next(dataList.Count - 1);
+                    LibResouceAwaysResult temp = dataList[swapIndex];
+                    dataList[swapIndex] = dataList[i];
+                    dataList[i] = temp;
                 }
-                data.Data.Data = datalsit;
+                data.Data.Data = dataList;
 
                 // The shuffle runs before the path rewrite. The rewrite uses only each item's own
                 // fields, so the new order does not affect it.

@@ -72,12 +72,12 @@ namespace BrineNix.ToolBox.Model.Repository
         /// opType forwards the caller's value unchanged to the same act that Delete uses, so this
         /// value alone decides which collection operation the server performs.
         /// </summary>
-        public static void SetShouchange(Guid memberId,Guid materialId,int us)
+        public static void SetShouchange(Guid memberId,Guid materialId,int opType)
         {
             Dictionary<string, string> paramDic = new Dictionary<string, string>();
             paramDic.Add("MemberId", memberId.ToString());
             paramDic.Add("MaterialID", materialId.ToString());
-            paramDic.Add("opType", us.ToString());
+            paramDic.Add("opType", opType.ToString());
             HttpWebResponse res = HttpHelper.PostHttpResponse(string.Format(LibURl + "?act=OpMaterialCollectionList", LibURl), null, paramDic);
             using (var sr = new StreamReader(res.GetResponseStream(), Encoding.UTF8))
             {

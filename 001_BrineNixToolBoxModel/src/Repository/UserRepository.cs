@@ -105,8 +105,7 @@ namespace BrineNix.ToolBox.Model.Repository
             {
                 string pathString = RequestUserModelUrl + "/APPValue/GetMemberByUserID";
                 string paramString = "userId=" + userId + "";
-                string appkey = paramString;
-                var resStream = HttpHelper.CreatePostHttpResponse(pathString, appkey, 6);
+                var resStream = HttpHelper.CreatePostHttpResponse(pathString, paramString, 6);
 
                 using (var reader = new StreamReader(resStream.GetResponseStream(), Encoding.UTF8))
                     return serializer.Deserialize<User>(reader.ReadToEnd());

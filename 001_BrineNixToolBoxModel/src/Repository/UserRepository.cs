@@ -105,9 +105,9 @@ namespace BrineNix.ToolBox.Model.Repository
             {
                 string pathString = RequestUserModelUrl + "/APPValue/GetMemberByUserID";
                 string paramString = "userId=" + userId + "";
-                var resStream = HttpHelper.CreatePostHttpResponse(pathString, paramString, 6);
+                var response = HttpHelper.CreatePostHttpResponse(pathString, paramString, 6);
 
-                using (var reader = new StreamReader(resStream.GetResponseStream(), Encoding.UTF8))
+                using (var reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
                     return serializer.Deserialize<User>(reader.ReadToEnd());
             });
         }
@@ -159,15 +159,15 @@ namespace BrineNix.ToolBox.Model.Repository
 
         public static balanceResult getUserBalance(string token, string TKUrl)
         {
-            string order = TKUrl + "/APPAuth/MemberMoney?token=" + token;
+            string url = TKUrl + "/APPAuth/MemberMoney?token=" + token;
 
-            return RepHelper.ResToMModel<balanceResult>(order, false);
+            return RepHelper.ResToMModel<balanceResult>(url, false);
         }
         public static onlineResult getUserOnline(string token, string TKUrl)
         {
-            string order = TKUrl + "/TVGames/onlineCount?token=" + token;
+            string url = TKUrl + "/TVGames/onlineCount?token=" + token;
 
-            return RepHelper.ResToMModel<onlineResult>(order, false);
+            return RepHelper.ResToMModel<onlineResult>(url, false);
         }
     }
 }

@@ -83,7 +83,7 @@ namespace BrineNix.ToolBox.Model.Repository
             {
                 // The response body is read and discarded. No server-side failure reaches the
                 // caller.
-                string html = sr.ReadToEnd();
+                sr.ReadToEnd();
             }
         }
         /// <summary>
@@ -148,7 +148,7 @@ namespace BrineNix.ToolBox.Model.Repository
             HttpWebResponse res = HttpHelper.PostHttpResponse(string.Format(LibURl + "?act=OpMaterialCollectionList", LibURl), null, paramDic);
             using (var sr = new StreamReader(res.GetResponseStream(), Encoding.UTF8))
             {
-                string html = sr.ReadToEnd();
+                sr.ReadToEnd();
             }
         }
 
@@ -287,7 +287,7 @@ namespace BrineNix.ToolBox.Model.Repository
             HttpWebResponse res = HttpHelper.PostHttpResponse(string.Format(LibURl + "?act=MarterialUse",LibURl), null, paramDic);
             using (var sr = new StreamReader(res.GetResponseStream(), Encoding.UTF8))
             {
-                string html = sr.ReadToEnd();
+                sr.ReadToEnd();
             }
         }
         /// <summary>

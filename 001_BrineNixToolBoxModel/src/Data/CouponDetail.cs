@@ -6,7 +6,7 @@ namespace BrineNix.ToolBox.Model.Data
         /// <summary>
         /// Written only by the ExpiredTimeString setter and read nowhere.
         /// </summary>
-        private string _StrGetStatus;
+        private string _ExpiredTimeString;
         /// <summary>
         /// 优惠券名字
         /// </summary>
@@ -83,9 +83,9 @@ namespace BrineNix.ToolBox.Model.Data
                 }
                return result;
             }
-            // The assigned value goes to _StrGetStatus, which the getter never reads. Setting this
+            // The assigned value goes to _ExpiredTimeString, which the getter never reads. Setting this
             // property does not change what it returns.
-            set { _StrGetStatus = value; }
+            set { _ExpiredTimeString = value; }
         }
     }
 

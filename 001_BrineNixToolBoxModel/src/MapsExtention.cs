@@ -39,9 +39,9 @@ namespace BrineNix.ToolBox.Model
         public static Tool MapsTo(this BrineNix.ToolBox.Model.Data.ToolDto dto)
         {
             // Returns a new Tool whether or not dto is null, so the result is never null.
-            var comm = new Tool();
+            var tool = new Tool();
 
-            return comm;
+            return tool;
         }
 
         /// <summary>
@@ -71,14 +71,14 @@ namespace BrineNix.ToolBox.Model
         /// <returns></returns>
         public static Notice MapsTo(this BrineNix.ToolBox.Model.Data.NoticeDto dto)
         {
-            var comm = new Notice();
+            var notice = new Notice();
 
             // A null dto yields a blank Notice rather than null. Only Ad_Name is copied.
             if (dto != null)
             {
-                comm.Ad_Name = dto.Ad_Name;
+                notice.Ad_Name = dto.Ad_Name;
             }
-            return comm;
+            return notice;
         }
     }
 }

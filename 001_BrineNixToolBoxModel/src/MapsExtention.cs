@@ -47,16 +47,16 @@ namespace BrineNix.ToolBox.Model
         /// <summary>
         /// 通知列表映射
         /// </summary>
-        /// <param name="toolDtos"></param>
+        /// <param name="noticeDtos"></param>
         /// <returns></returns>
-        public static List<Notice> MapsToList(this List<BrineNix.ToolBox.Model.Data.NoticeDto> toolDtos)
+        public static List<Notice> MapsToList(this List<BrineNix.ToolBox.Model.Data.NoticeDto> noticeDtos)
         {
             //初始化
             var datas = new List<Notice>();
             // A null or empty input gives an empty list, never null.
-            if (toolDtos != null && toolDtos.Count > 0)
+            if (noticeDtos != null && noticeDtos.Count > 0)
             {
-                foreach (var item in toolDtos)
+                foreach (var item in noticeDtos)
                 {
                     var data = MapsTo(item);
                     datas.Add(data);

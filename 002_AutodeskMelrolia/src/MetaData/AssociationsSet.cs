@@ -445,7 +445,7 @@ namespace Autodesk.Melrolia.MetaData {
 
       object System.Collections.IEnumerator.Current {
         get {
-          return (object)Current;
+          return Current;
         }
       }
 

@@ -386,7 +386,7 @@ internal class IndexCreatorMarshaler : global::System.Runtime.InteropServices.IC
         , nativeFn
         , "createIndex"
       );
-      IndexCreator managedFn = (IndexCreator)(object)interceptor;
+      IndexCreator managedFn = (IndexCreator)interceptor;
       return managedFn; 
      
   }

@@ -15,10 +15,10 @@ namespace Autodesk.Melrolia.OpenMelrolia {
 
     public MNodeModifierFunctionBridge(IntPtr cPtr, bool cMemoryOwn) {
       this.swigCMemOwn = cMemoryOwn;
-      this.swigCPtr = new HandleRef((object) this, cPtr);
+      this.swigCPtr = new HandleRef(this, cPtr);
     }
 
-    public static HandleRef getCPtr(MNodeModifierFunctionBridge obj) => obj != null ? obj.swigCPtr : new HandleRef((object) null, IntPtr.Zero);
+    public static HandleRef getCPtr(MNodeModifierFunctionBridge obj) => obj != null ? obj.swigCPtr : new HandleRef(null, IntPtr.Zero);
 
     /// <summary>
     /// The finalizer reuses Dispose, so ownership rules are identical on both paths.
@@ -34,9 +34,9 @@ namespace Autodesk.Melrolia.OpenMelrolia {
             this.swigCMemOwn = false;
             libOpenMelroliaNetPINVOKE.delete_MNodeModifierFunctionBridge(this.swigCPtr);
           }
-          this.swigCPtr = new HandleRef((object) null, IntPtr.Zero);
+          this.swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize((object) this);
+        GC.SuppressFinalize(this);
       }
     }
 

@@ -15,10 +15,10 @@ namespace Autodesk.Melrolia.OpenMelrolia {
 
     public MNodePlugFunctionBridge(IntPtr cPtr, bool cMemoryOwn) {
       this.swigCMemOwn = cMemoryOwn;
-      this.swigCPtr = new HandleRef((object) this, cPtr);
+      this.swigCPtr = new HandleRef(this, cPtr);
     }
 
-    public static HandleRef getCPtr(MNodePlugFunctionBridge obj) => obj != null ? obj.swigCPtr : new HandleRef((object) null, IntPtr.Zero);
+    public static HandleRef getCPtr(MNodePlugFunctionBridge obj) => obj != null ? obj.swigCPtr : new HandleRef(null, IntPtr.Zero);
 
     ~MNodePlugFunctionBridge() => this.Dispose();
 
@@ -34,10 +34,10 @@ namespace Autodesk.Melrolia.OpenMelrolia {
             this.swigCMemOwn = false;
             libOpenMelroliaNetPINVOKE.delete_MNodePlugFunctionBridge(this.swigCPtr);
           }
-          this.swigCPtr = new HandleRef((object) null, IntPtr.Zero);
+          this.swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
         // Called on every path, including an already-zero handle.
-        GC.SuppressFinalize((object) this);
+        GC.SuppressFinalize(this);
       }
     }
 

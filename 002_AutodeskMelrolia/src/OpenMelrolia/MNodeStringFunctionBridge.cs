@@ -15,13 +15,13 @@ namespace Autodesk.Melrolia.OpenMelrolia {
 
     public MNodeStringFunctionBridge(IntPtr cPtr, bool cMemoryOwn) {
       this.swigCMemOwn = cMemoryOwn;
-      this.swigCPtr = new HandleRef((object) this, cPtr);
+      this.swigCPtr = new HandleRef(this, cPtr);
     }
 
     /// <summary>
     /// A null wrapper maps to a zero handle.
     /// </summary>
-    public static HandleRef getCPtr(MNodeStringFunctionBridge obj) => obj != null ? obj.swigCPtr : new HandleRef((object) null, IntPtr.Zero);
+    public static HandleRef getCPtr(MNodeStringFunctionBridge obj) => obj != null ? obj.swigCPtr : new HandleRef(null, IntPtr.Zero);
 
     ~MNodeStringFunctionBridge() => this.Dispose();
 
@@ -32,9 +32,9 @@ namespace Autodesk.Melrolia.OpenMelrolia {
             this.swigCMemOwn = false;
             libOpenMelroliaNetPINVOKE.delete_MNodeStringFunctionBridge(this.swigCPtr);
           }
-          this.swigCPtr = new HandleRef((object) null, IntPtr.Zero);
+          this.swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize((object) this);
+        GC.SuppressFinalize(this);
       }
     }
 

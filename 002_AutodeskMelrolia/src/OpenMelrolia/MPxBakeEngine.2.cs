@@ -116,7 +116,7 @@ public class MPxBakeEngine : IDisposable {
 
 /* This section contains the additions to the proxy class to connect the director to the native object. */
   internal bool ConnectManagedObjectToDirector(bool isWeakRef) {
-      ObjectReferenceHolder.Add(((HandleRef) swigCPtr).Handle, (object) this, isWeakRef);
+      ObjectReferenceHolder.Add(swigCPtr.Handle, this, isWeakRef);
       return true;
   }
 

@@ -20,14 +20,14 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
     public MGeometry(IntPtr cPtr, bool cMemoryOwn)
     {
       this.swigCMemOwn = cMemoryOwn;
-      this.swigCPtr = new HandleRef((object) this, cPtr);
+      this.swigCPtr = new HandleRef(this, cPtr);
     }
 
     /// <summary>
     /// A null wrapper becomes a zero handle, so the native side gets a null pointer instead of this
     /// method throwing.
     /// </summary>
-    public static HandleRef getCPtr(MGeometry obj) => obj != null ? obj.swigCPtr : new HandleRef((object) null, IntPtr.Zero);
+    public static HandleRef getCPtr(MGeometry obj) => obj != null ? obj.swigCPtr : new HandleRef(null, IntPtr.Zero);
 
     /// <summary>
     /// The finalizer runs the same release as Dispose. Dispose suppresses it, so the release
@@ -48,9 +48,9 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
             this.swigCMemOwn = false;
             libOpenMelroliaRenderNetPINVOKE.delete_MGeometry(this.swigCPtr);
           }
-          this.swigCPtr = new HandleRef((object) null, IntPtr.Zero);
+          this.swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize((object) this);
+        GC.SuppressFinalize(this);
       }
     }
 

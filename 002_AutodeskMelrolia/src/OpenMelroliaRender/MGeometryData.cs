@@ -24,10 +24,10 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
     public MGeometryData(IntPtr cPtr, bool cMemoryOwn)
     {
       this.swigCMemOwn = cMemoryOwn;
-      this.swigCPtr = new HandleRef((object) this, cPtr);
+      this.swigCPtr = new HandleRef(this, cPtr);
     }
 
-    public static HandleRef getCPtr(MGeometryData obj) => obj != null ? obj.swigCPtr : new HandleRef((object) null, IntPtr.Zero);
+    public static HandleRef getCPtr(MGeometryData obj) => obj != null ? obj.swigCPtr : new HandleRef(null, IntPtr.Zero);
 
     ~MGeometryData() => this.Dispose();
 
@@ -45,9 +45,9 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
             this.swigCMemOwn = false;
             libOpenMelroliaRenderNetPINVOKE.delete_MGeometryData(this.swigCPtr);
           }
-          this.swigCPtr = new HandleRef((object) null, IntPtr.Zero);
+          this.swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize((object) this);
+        GC.SuppressFinalize(this);
       }
     }
 
@@ -275,7 +275,7 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
         throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
       // No data gives null, not an empty array.
       if (cPtr == IntPtr.Zero)
-        return (object) null;
+        return null;
       return GCHandle.FromIntPtr(cPtr).Target;
     }
 

@@ -17,10 +17,10 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
     public MGeometryList(IntPtr cPtr, bool cMemoryOwn)
     {
       this.swigCMemOwn = cMemoryOwn;
-      this.swigCPtr = new HandleRef((object) this, cPtr);
+      this.swigCPtr = new HandleRef(this, cPtr);
     }
 
-    public static HandleRef getCPtr(MGeometryList obj) => obj != null ? obj.swigCPtr : new HandleRef((object) null, IntPtr.Zero);
+    public static HandleRef getCPtr(MGeometryList obj) => obj != null ? obj.swigCPtr : new HandleRef(null, IntPtr.Zero);
 
     ~MGeometryList() => this.Dispose();
 
@@ -35,9 +35,9 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
             this.swigCMemOwn = false;
             libOpenMelroliaRenderNetPINVOKE.delete_MGeometryList(this.swigCPtr);
           }
-          this.swigCPtr = new HandleRef((object) null, IntPtr.Zero);
+          this.swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize((object) this);
+        GC.SuppressFinalize(this);
       }
     }
 

@@ -17,10 +17,10 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
     public MGeometryManager(IntPtr cPtr, bool cMemoryOwn)
     {
       this.swigCMemOwn = cMemoryOwn;
-      this.swigCPtr = new HandleRef((object) this, cPtr);
+      this.swigCPtr = new HandleRef(this, cPtr);
     }
 
-    public static HandleRef getCPtr(MGeometryManager obj) => obj != null ? obj.swigCPtr : new HandleRef((object) null, IntPtr.Zero);
+    public static HandleRef getCPtr(MGeometryManager obj) => obj != null ? obj.swigCPtr : new HandleRef(null, IntPtr.Zero);
 
     public virtual void Dispose()
     {
@@ -33,9 +33,9 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
             this.swigCMemOwn = false;
             throw new MethodAccessException("C++ destructor does not have public access");
           }
-          this.swigCPtr = new HandleRef((object) null, IntPtr.Zero);
+          this.swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize((object) this);
+        GC.SuppressFinalize(this);
       }
     }
 

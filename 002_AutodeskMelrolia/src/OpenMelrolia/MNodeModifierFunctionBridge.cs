@@ -94,10 +94,10 @@ namespace Autodesk.Melrolia.OpenMelrolia {
     }
 
     private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
-      MethodInfo method = this.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, methodTypes, (ParameterModifier[]) null);
+      MethodInfo method = this.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, methodTypes, null);
       // The base class's own CallbackToDotNet is excluded, so only an override enables the
       // delegate.
-      return method != (MethodInfo) null && method.DeclaringType.IsSubclassOf(typeof (MNodeModifierFunctionBridge));
+      return method != null && method.DeclaringType.IsSubclassOf(typeof (MNodeModifierFunctionBridge));
     }
 
     private void SwigDirectorCallbackToDotNet(IntPtr arg0) {

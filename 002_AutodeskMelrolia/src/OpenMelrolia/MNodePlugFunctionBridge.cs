@@ -94,9 +94,9 @@ namespace Autodesk.Melrolia.OpenMelrolia {
     }
 
     private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
-      MethodInfo method = this.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, methodTypes, (ParameterModifier[]) null);
+      MethodInfo method = this.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, methodTypes, null);
       // Only a declaration in a subclass counts; the base method here does not.
-      return method != (MethodInfo) null && method.DeclaringType.IsSubclassOf(typeof (MNodePlugFunctionBridge));
+      return method != null && method.DeclaringType.IsSubclassOf(typeof (MNodePlugFunctionBridge));
     }
 
     private void SwigDirectorCallbackToDotNet(IntPtr arg0) {

@@ -92,9 +92,9 @@ namespace Autodesk.Melrolia.OpenMelrolia {
     }
 
     private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
-      MethodInfo method = this.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, methodTypes, (ParameterModifier[]) null);
+      MethodInfo method = this.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, methodTypes, null);
       // Only a declaration in a subclass counts, not this class's own method.
-      return method != (MethodInfo) null && method.DeclaringType.IsSubclassOf(typeof (MNodeStringFunctionBridge));
+      return method != null && method.DeclaringType.IsSubclassOf(typeof (MNodeStringFunctionBridge));
     }
 
     private void SwigDirectorCallbackToDotNet(IntPtr arg0) {

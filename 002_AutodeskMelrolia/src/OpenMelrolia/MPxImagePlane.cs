@@ -289,7 +289,7 @@ swigCPtr = new HandleRef(this, cPtr);
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_imageType_get();
       // The wrapper does not own the attribute object, so disposing it never deletes it. A zero
       // pointer gives null.
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       // As with every native call in this class, an exception the native side recorded is rethrown
       // here, after the result is wrapped.
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
@@ -305,7 +305,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_imageName_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -319,7 +319,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_useFrameExtension_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -333,7 +333,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_frameExtension_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -347,7 +347,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_frameOffset_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -361,7 +361,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_coverage_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -375,7 +375,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_coverageX_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -389,7 +389,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_coverageY_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -403,7 +403,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_coverageOrigin_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -417,7 +417,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_coverageOriginX_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -431,7 +431,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_coverageOriginY_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -445,7 +445,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_sourceTexture_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -459,7 +459,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_fit_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -473,7 +473,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_displayMode_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -488,7 +488,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_displayOnlyIfCurrent_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -502,7 +502,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_colorGain_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -516,7 +516,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_colorGainR_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -530,7 +530,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_colorGainG_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -544,7 +544,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_colorGainB_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -558,7 +558,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_colorOffset_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -572,7 +572,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_colorOffsetR_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -586,7 +586,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_colorOffsetG_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -600,7 +600,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_colorOffsetB_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -614,7 +614,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_alphaGain_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -628,7 +628,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_shadingSamplesOverride_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -642,7 +642,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_shadingSamples_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -656,7 +656,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_maxShadingSamples_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -670,7 +670,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_lockedToCamera_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -684,7 +684,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_depth_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -698,7 +698,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_squeezeCorrection_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -712,7 +712,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_size_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -726,7 +726,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_sizeX_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -740,7 +740,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_sizeY_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -754,7 +754,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_offset_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -768,7 +768,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_offsetX_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -782,7 +782,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_offsetY_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -796,7 +796,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_center_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -810,7 +810,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_centerX_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -824,7 +824,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_centerY_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -838,7 +838,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_centerZ_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -852,7 +852,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_width_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -866,7 +866,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_height_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -880,7 +880,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_visibleInReflections_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -894,7 +894,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_visibleInRefractions_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -908,7 +908,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_rotate_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -922,7 +922,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_alreadyPremult_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -936,7 +936,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_useDepthMap_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -950,7 +950,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_composite_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -964,7 +964,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_depthOversample_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -978,7 +978,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_separateDepth_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -992,7 +992,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_depthFile_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -1006,7 +1006,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_depthBias_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -1020,7 +1020,7 @@ swigCPtr = new HandleRef(this, cPtr);
     } 
     get {
       IntPtr cPtr = libOpenMelroliaNetPINVOKE.MPxImagePlane_depthScale_get();
-      MObject ret = (cPtr == IntPtr.Zero) ? (MObject)null : new MObject(cPtr, false);
+      MObject ret = (cPtr == IntPtr.Zero) ? null : new MObject(cPtr, false);
       if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

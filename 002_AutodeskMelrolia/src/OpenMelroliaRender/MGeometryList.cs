@@ -233,7 +233,7 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
         IntPtr cPtr = libOpenMelroliaRenderNetPINVOKE.MGeometryList_objectToWorldMatrix_get(this.swigCPtr);
         // Non-owning wrapper, so disposing it never deletes the native matrix. A zero pointer
         // yields null rather than an identity matrix.
-        MMatrix mmatrix = cPtr == IntPtr.Zero ? (MMatrix) null : new MMatrix(cPtr, false);
+        MMatrix mmatrix = cPtr == IntPtr.Zero ? null : new MMatrix(cPtr, false);
         if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending)
           throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
         return mmatrix;
@@ -249,7 +249,7 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
       get
       {
         IntPtr cPtr = libOpenMelroliaRenderNetPINVOKE.MGeometryList_projectionMatrix_get(this.swigCPtr);
-        MMatrix mmatrix = cPtr == IntPtr.Zero ? (MMatrix) null : new MMatrix(cPtr, false);
+        MMatrix mmatrix = cPtr == IntPtr.Zero ? null : new MMatrix(cPtr, false);
         if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending)
           throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
         return mmatrix;
@@ -262,7 +262,7 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
       get
       {
         IntPtr cPtr = libOpenMelroliaRenderNetPINVOKE.MGeometryList_viewMatrix_get(this.swigCPtr);
-        MMatrix mmatrix = cPtr == IntPtr.Zero ? (MMatrix) null : new MMatrix(cPtr, false);
+        MMatrix mmatrix = cPtr == IntPtr.Zero ? null : new MMatrix(cPtr, false);
         if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending)
           throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
         return mmatrix;
@@ -277,7 +277,7 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
         IntPtr cPtr = libOpenMelroliaRenderNetPINVOKE.MGeometryList_path_get(this.swigCPtr);
         // Like the matrices, this wrapper does not own its native path, so Dispose never deletes
         // it. A zero pointer yields null.
-        MDagPath mdagPath = cPtr == IntPtr.Zero ? (MDagPath) null : new MDagPath(cPtr, false);
+        MDagPath mdagPath = cPtr == IntPtr.Zero ? null : new MDagPath(cPtr, false);
         if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending)
           throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
         return mdagPath;

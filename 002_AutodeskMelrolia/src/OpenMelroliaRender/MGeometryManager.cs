@@ -68,7 +68,7 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
       // The result is non-owning, and null when native code returns zero. Release it with
       // dereferenceDefaultGeometry, since Dispose on it never frees the native list.
       IntPtr cPtr = libOpenMelroliaRenderNetPINVOKE.MGeometryManager_referenceDefaultGeometry((int) geomShape, MGeometryRequirements.getCPtr(requirements));
-      MGeometryList mgeometryList = cPtr == IntPtr.Zero ? (MGeometryList) null : new MGeometryList(cPtr, false);
+      MGeometryList mgeometryList = cPtr == IntPtr.Zero ? null : new MGeometryList(cPtr, false);
       if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending)
         throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
       return mgeometryList;

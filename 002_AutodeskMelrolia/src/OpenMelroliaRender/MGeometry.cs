@@ -79,10 +79,10 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
     {
       // Each call wraps a fresh native result that this wrapper owns. Disposing the result deletes
       // that native object.
-      MGeometryPrimitive markPrimitive = new MGeometryPrimitive(libOpenMelroliaRenderNetPINVOKE.MGeometry_primitiveArray(this.swigCPtr, arrayNumber), true);
+      MGeometryPrimitive primitive = new MGeometryPrimitive(libOpenMelroliaRenderNetPINVOKE.MGeometry_primitiveArray(this.swigCPtr, arrayNumber), true);
       if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending)
         throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
-      return markPrimitive;
+      return primitive;
     }
 
     /// <summary>Returns position data.</summary>
@@ -158,10 +158,10 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
     {
       get
       {
-        uint num = libOpenMelroliaRenderNetPINVOKE.MGeometry_primitiveArrayCount_get(this.swigCPtr);
+        uint count = libOpenMelroliaRenderNetPINVOKE.MGeometry_primitiveArrayCount_get(this.swigCPtr);
         if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending)
           throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
-        return num;
+        return count;
       }
     }
   }

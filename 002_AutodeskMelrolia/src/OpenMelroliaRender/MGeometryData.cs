@@ -139,10 +139,10 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
         throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
       // The pointer is read back and rebuilt into _gcHandle so Dispose frees the same handle
       // allocated in the initializer. A zero pointer leaves nothing to free.
-      IntPtr num = libOpenMelroliaRenderNetPINVOKE.MGeometryData_data(this.swigCPtr);
-      if (!(num != IntPtr.Zero))
+      IntPtr handlePtr = libOpenMelroliaRenderNetPINVOKE.MGeometryData_data(this.swigCPtr);
+      if (!(handlePtr != IntPtr.Zero))
         return;
-      this._gcHandle = GCHandle.FromIntPtr(num);
+      this._gcHandle = GCHandle.FromIntPtr(handlePtr);
     }
 
     /// <summary>	
@@ -188,10 +188,10 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
         throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
       // Same read-back as the owning overload: the handle passed in is recorded so Dispose can
       // free it.
-      IntPtr num = libOpenMelroliaRenderNetPINVOKE.MGeometryData_data(this.swigCPtr);
-      if (!(num != IntPtr.Zero))
+      IntPtr handlePtr = libOpenMelroliaRenderNetPINVOKE.MGeometryData_data(this.swigCPtr);
+      if (!(handlePtr != IntPtr.Zero))
         return;
-      this._gcHandle = GCHandle.FromIntPtr(num);
+      this._gcHandle = GCHandle.FromIntPtr(handlePtr);
     }
 
     /// <summary>	
@@ -230,10 +230,10 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
       if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending)
         throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
       // Same read-back as the other constructors. A zero pointer leaves _gcHandle unallocated.
-      IntPtr num = libOpenMelroliaRenderNetPINVOKE.MGeometryData_data(this.swigCPtr);
-      if (!(num != IntPtr.Zero))
+      IntPtr handlePtr = libOpenMelroliaRenderNetPINVOKE.MGeometryData_data(this.swigCPtr);
+      if (!(handlePtr != IntPtr.Zero))
         return;
-      this._gcHandle = GCHandle.FromIntPtr(num);
+      this._gcHandle = GCHandle.FromIntPtr(handlePtr);
     }
 
     /// <summary>	
@@ -244,10 +244,10 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
     {
       if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending)
         throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
-      IntPtr num = libOpenMelroliaRenderNetPINVOKE.MGeometryData_data(this.swigCPtr);
-      if (!(num != IntPtr.Zero))
+      IntPtr handlePtr = libOpenMelroliaRenderNetPINVOKE.MGeometryData_data(this.swigCPtr);
+      if (!(handlePtr != IntPtr.Zero))
         return;
-      this._gcHandle = GCHandle.FromIntPtr(num);
+      this._gcHandle = GCHandle.FromIntPtr(handlePtr);
       // The copy holds the same handle as arg0, so both share one count and only the last one
       // disposed frees it.
       if (arg0 != null)
@@ -284,10 +284,10 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
     {
       get
       {
-        string str = libOpenMelroliaRenderNetPINVOKE.MGeometryData_objectName_get(this.swigCPtr);
+        string name = libOpenMelroliaRenderNetPINVOKE.MGeometryData_objectName_get(this.swigCPtr);
         if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending)
           throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
-        return str;
+        return name;
       }
     }
 
@@ -296,10 +296,10 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
     {
       get
       {
-        int num = libOpenMelroliaRenderNetPINVOKE.MGeometryData_uniqueID_get(this.swigCPtr);
+        int id = libOpenMelroliaRenderNetPINVOKE.MGeometryData_uniqueID_get(this.swigCPtr);
         if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending)
           throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
-        return num;
+        return id;
       }
     }
 
@@ -334,10 +334,10 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
     {
       get
       {
-        uint num = libOpenMelroliaRenderNetPINVOKE.MGeometryData_elementTypeSize_get(this.swigCPtr);
+        uint size = libOpenMelroliaRenderNetPINVOKE.MGeometryData_elementTypeSize_get(this.swigCPtr);
         if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending)
           throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
-        return num;
+        return size;
       }
     }
 
@@ -358,10 +358,10 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
     {
       get
       {
-        uint num = libOpenMelroliaRenderNetPINVOKE.MGeometryData_elementCount_get(this.swigCPtr);
+        uint count = libOpenMelroliaRenderNetPINVOKE.MGeometryData_elementCount_get(this.swigCPtr);
         if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending)
           throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
-        return num;
+        return count;
       }
     }
 
@@ -377,10 +377,10 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
     {
       get
       {
-        int num = libOpenMelroliaRenderNetPINVOKE.MGeometryData_collectionNumber_get(this.swigCPtr);
+        int number = libOpenMelroliaRenderNetPINVOKE.MGeometryData_collectionNumber_get(this.swigCPtr);
         if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending)
           throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
-        return num;
+        return number;
       }
       set
       {
@@ -396,10 +396,10 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
     {
       get
       {
-        bool flag = libOpenMelroliaRenderNetPINVOKE.MGeometryData_objectOwnsData_get(this.swigCPtr);
+        bool ownsData = libOpenMelroliaRenderNetPINVOKE.MGeometryData_objectOwnsData_get(this.swigCPtr);
         if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending)
           throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
-        return flag;
+        return ownsData;
       }
       set
       {

@@ -178,27 +178,27 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
     {
       // A false result from native code is returned, not thrown. Only a pending native error
       // throws here.
-      bool flag = libOpenMelroliaRenderNetPINVOKE.MGeometryList_addLast__SWIG_0(this.swigCPtr, MDagPath.getCPtr(path), MObject.getCPtr(components));
+      bool added = libOpenMelroliaRenderNetPINVOKE.MGeometryList_addLast__SWIG_0(this.swigCPtr, MDagPath.getCPtr(path), MObject.getCPtr(components));
       if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending)
         throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
-      return flag;
+      return added;
     }
 
     public bool addLast(MDagPath path)
     {
-      bool flag = libOpenMelroliaRenderNetPINVOKE.MGeometryList_addLast__SWIG_1(this.swigCPtr, MDagPath.getCPtr(path));
+      bool added = libOpenMelroliaRenderNetPINVOKE.MGeometryList_addLast__SWIG_1(this.swigCPtr, MDagPath.getCPtr(path));
       if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending)
         throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
-      return flag;
+      return added;
     }
 
     public bool addLast(MGeometry geometry, MMatrix matrix)
     {
       // A null geometry or matrix reaches native code as a zero handle.
-      bool flag = libOpenMelroliaRenderNetPINVOKE.MGeometryList_addLast__SWIG_2(this.swigCPtr, MGeometry.getCPtr(geometry), MMatrix.getCPtr(matrix));
+      bool added = libOpenMelroliaRenderNetPINVOKE.MGeometryList_addLast__SWIG_2(this.swigCPtr, MGeometry.getCPtr(geometry), MMatrix.getCPtr(matrix));
       if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending)
         throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
-      return flag;
+      return added;
     }
 
     /// <summary>True if the list has completed iterating over all items in the list.</summary>
@@ -206,10 +206,10 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
     {
       get
       {
-        bool flag = libOpenMelroliaRenderNetPINVOKE.MGeometryList_isDone_get(this.swigCPtr);
+        bool done = libOpenMelroliaRenderNetPINVOKE.MGeometryList_isDone_get(this.swigCPtr);
         if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending)
           throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
-        return flag;
+        return done;
       }
     }
 

@@ -91,10 +91,10 @@ namespace Autodesk.Melrolia.OpenMelroliaRender
       get
       {
         // Static, so no instance or native pointer is needed.
-        string str = libOpenMelroliaRenderNetPINVOKE.MGeometryManager_className_get();
+        string name = libOpenMelroliaRenderNetPINVOKE.MGeometryManager_className_get();
         if (libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Pending)
           throw libOpenMelroliaRenderNetPINVOKE.SWIGPendingException.Retrieve();
-        return str;
+        return name;
       }
     }
 

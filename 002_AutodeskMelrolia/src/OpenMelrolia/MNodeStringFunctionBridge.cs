@@ -65,10 +65,10 @@ namespace Autodesk.Melrolia.OpenMelrolia {
     /// native object.
     /// </summary>
     internal bool MakeNativeTakeOwnership() {
-      bool flag = this.ConnectManagedObjectToDirector(false);
-      if (flag)
+      bool success = this.ConnectManagedObjectToDirector(false);
+      if (success)
         this.swigCMemOwn = false;
-      return flag;
+      return success;
     }
 
     internal static MNodeStringFunctionBridge CastFromIntPtr(IntPtr handle) => ObjectReferenceHolder.Cast(handle) as MNodeStringFunctionBridge;

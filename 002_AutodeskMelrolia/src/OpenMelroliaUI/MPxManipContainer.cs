@@ -207,11 +207,11 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
         {
             get
             {
-                uint num;
+                uint index;
                 Tuple<uint, uint> key = new Tuple<uint, uint>(new MObjectHandle(plug.node).hashCode, new MObjectHandle(plug.attribute).hashCode);
-                if (this._PlugIndexMap.TryGetValue(key, out num))
+                if (this._PlugIndexMap.TryGetValue(key, out index))
                 {
-                    return num;
+                    return index;
                 }
                 return uint.MaxValue;
             }
@@ -225,22 +225,22 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
         /// </summary>
         public uint addManipToPlugConversion(MPlug plug)
         {
-            Tuple<uint, uint> tuple = new Tuple<uint, uint>(new MObjectHandle(plug.node).hashCode, new MObjectHandle(plug.attribute).hashCode);
-            uint num = this[plug];
-            if (num == uint.MaxValue)
+            Tuple<uint, uint> key = new Tuple<uint, uint>(new MObjectHandle(plug.node).hashCode, new MObjectHandle(plug.attribute).hashCode);
+            uint index = this[plug];
+            if (index == uint.MaxValue)
             {
-                num = this._addManipToPlugConversion(plug);
+                index = this._addManipToPlugConversion(plug);
                 // Written only after the native call has returned without a pending error. A
                 // failed registration therefore leaves both maps untouched, and the plug can be
                 // registered again later.
-                this._PlugIndexMap[tuple] = num;
-                this._IndexPlugMap[num] = tuple;
+                this._PlugIndexMap[key] = index;
+                this._IndexPlugMap[index] = key;
             }
             else
             {
                 this.ManipToPlugConverion[plug] = null;
             }
-            return num;
+            return index;
         }
 
         /// <summary>
@@ -299,13 +299,13 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
         /// </summary>
         private MManipData manipToPlugConversionBridge(uint plugIndex)
         {
-            Tuple<uint, uint> tuple;
-            if (!this._IndexPlugMap.TryGetValue(plugIndex, out tuple))
+            Tuple<uint, uint> key;
+            if (!this._IndexPlugMap.TryGetValue(plugIndex, out key))
             {
                 throw new ArgumentException("Invalid Index");
             }
             MManipData data;
-            REventHandler<MManipData, ManipConversionArgs> handler = this.ManipToPlugConverion.KeyIndexer[tuple];
+            REventHandler<MManipData, ManipConversionArgs> handler = this.ManipToPlugConverion.KeyIndexer[key];
             if (handler != null)
             {
                 ManipConversionArgs e = new ManipConversionArgs(plugIndex);
@@ -701,10 +701,10 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
         /// </summary>
         public void addMPxManipulatorNode(string manipTypeName, string manipName, out MPxManipulatorNode proxyManip)
         {
-            IntPtr zero = IntPtr.Zero;
+            IntPtr manipPtr = IntPtr.Zero;
             try
             {
-                libOpenMelroliaUINetPINVOKE.MPxManipContainer_addMPxManipulatorNode(this.swigCPtr, manipTypeName, manipName, out zero);
+                libOpenMelroliaUINetPINVOKE.MPxManipContainer_addMPxManipulatorNode(this.swigCPtr, manipTypeName, manipName, out manipPtr);
                 if (libOpenMelroliaUINetPINVOKE.SWIGPendingException.Pending)
                 {
                     throw libOpenMelroliaUINetPINVOKE.SWIGPendingException.Retrieve();
@@ -712,7 +712,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
             }
             finally
             {
-                proxyManip = (zero == IntPtr.Zero) ? null : (CastFromIntPtr(zero) as MPxManipulatorNode);
+                proxyManip = (manipPtr == IntPtr.Zero) ? null : (CastFromIntPtr(manipPtr) as MPxManipulatorNode);
             }
         }
 
@@ -721,12 +721,12 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
         /// </summary>
         public bool isManipActive(Autodesk.Melrolia.OpenMelrolia.MFn.Type manipType, MObject manipObject)
         {
-            bool flag = libOpenMelroliaUINetPINVOKE.MPxManipContainer_isManipActive(this.swigCPtr, (int) manipType, MObject.getCPtr(manipObject));
+            bool active = libOpenMelroliaUINetPINVOKE.MPxManipContainer_isManipActive(this.swigCPtr, (int) manipType, MObject.getCPtr(manipObject));
             if (libOpenMelroliaUINetPINVOKE.SWIGPendingException.Pending)
             {
                 throw libOpenMelroliaUINetPINVOKE.SWIGPendingException.Retrieve();
             }
-            return flag;
+            return active;
         }
 
         public void finishAddingManips()
@@ -795,12 +795,12 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
 
         private uint _addManipToPlugConversion(MPlug plug)
         {
-            uint num = libOpenMelroliaUINetPINVOKE.MPxManipContainer__addManipToPlugConversion(this.swigCPtr, MPlug.getCPtr(plug));
+            uint index = libOpenMelroliaUINetPINVOKE.MPxManipContainer__addManipToPlugConversion(this.swigCPtr, MPlug.getCPtr(plug));
             if (libOpenMelroliaUINetPINVOKE.SWIGPendingException.Pending)
             {
                 throw libOpenMelroliaUINetPINVOKE.SWIGPendingException.Retrieve();
             }
-            return num;
+            return index;
         }
 
         public void addPlugToInViewEditor(MPlug plug)
@@ -956,46 +956,46 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
 
         public virtual bool doPress()
         {
-            int num = !this.SwigDerivedClassHasMethod("doPress", swigMethodTypes46) ? libOpenMelroliaUINetPINVOKE.MPxManipContainer_doPress(this.swigCPtr) : libOpenMelroliaUINetPINVOKE.MPxManipContainer_doPressSwigExplicitMPxManipContainer(this.swigCPtr);
+            int status = !this.SwigDerivedClassHasMethod("doPress", swigMethodTypes46) ? libOpenMelroliaUINetPINVOKE.MPxManipContainer_doPress(this.swigCPtr) : libOpenMelroliaUINetPINVOKE.MPxManipContainer_doPressSwigExplicitMPxManipContainer(this.swigCPtr);
             if (libOpenMelroliaUINetPINVOKE.SWIGPendingException.Pending)
             {
                 throw libOpenMelroliaUINetPINVOKE.SWIGPendingException.Retrieve();
             }
             // Native code returns a status code. Zero means success and maps to true; any other
             // value maps to false.
-            return (num == 0);
+            return (status == 0);
         }
 
         public virtual bool doDrag()
         {
-            int num = !this.SwigDerivedClassHasMethod("doDrag", swigMethodTypes47) ? libOpenMelroliaUINetPINVOKE.MPxManipContainer_doDrag(this.swigCPtr) : libOpenMelroliaUINetPINVOKE.MPxManipContainer_doDragSwigExplicitMPxManipContainer(this.swigCPtr);
+            int status = !this.SwigDerivedClassHasMethod("doDrag", swigMethodTypes47) ? libOpenMelroliaUINetPINVOKE.MPxManipContainer_doDrag(this.swigCPtr) : libOpenMelroliaUINetPINVOKE.MPxManipContainer_doDragSwigExplicitMPxManipContainer(this.swigCPtr);
             if (libOpenMelroliaUINetPINVOKE.SWIGPendingException.Pending)
             {
                 throw libOpenMelroliaUINetPINVOKE.SWIGPendingException.Retrieve();
             }
-            return (num == 0);
+            return (status == 0);
         }
 
         public virtual bool doRelease()
         {
-            int num = !this.SwigDerivedClassHasMethod("doRelease", swigMethodTypes48) ? libOpenMelroliaUINetPINVOKE.MPxManipContainer_doRelease(this.swigCPtr) : libOpenMelroliaUINetPINVOKE.MPxManipContainer_doReleaseSwigExplicitMPxManipContainer(this.swigCPtr);
+            int status = !this.SwigDerivedClassHasMethod("doRelease", swigMethodTypes48) ? libOpenMelroliaUINetPINVOKE.MPxManipContainer_doRelease(this.swigCPtr) : libOpenMelroliaUINetPINVOKE.MPxManipContainer_doReleaseSwigExplicitMPxManipContainer(this.swigCPtr);
             if (libOpenMelroliaUINetPINVOKE.SWIGPendingException.Pending)
             {
                 throw libOpenMelroliaUINetPINVOKE.SWIGPendingException.Retrieve();
             }
-            return (num == 0);
+            return (status == 0);
         }
 
         public static string className
         {
             get
             {
-                string str = libOpenMelroliaUINetPINVOKE.MPxManipContainer_className_get();
+                string name = libOpenMelroliaUINetPINVOKE.MPxManipContainer_className_get();
                 if (libOpenMelroliaUINetPINVOKE.SWIGPendingException.Pending)
                 {
                     throw libOpenMelroliaUINetPINVOKE.SWIGPendingException.Retrieve();
                 }
-                return str;
+                return name;
             }
         }
 
@@ -1250,22 +1250,22 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
         /// </summary>
         private int SwigDirectorcompute(IntPtr plug, IntPtr dataBlock)
         {
-            int num;
+            int status;
             try
             {
                 // The wrappers are made without ownership, so disposing them never frees the
                 // native plug or data block.
-                bool flag = this.compute(new MPlug(plug, false), new MDataBlock(dataBlock, false));
-                return (!flag ? 5 : 0);
+                bool result = this.compute(new MPlug(plug, false), new MDataBlock(dataBlock, false));
+                return (!result ? 5 : 0);
             }
             catch (Exception exception)
             {
-                string text = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
-                MGlobal.displayError(text);
-                MessageBox.Show(text, "Critical Error");
-                num = (int) MStatusFromException.Get(exception);
+                string message = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
+                MGlobal.displayError(message);
+                MessageBox.Show(message, "Critical Error");
+                status = (int) MStatusFromException.Get(exception);
             }
-            return num;
+            return status;
         }
 
         private bool SwigDirectorgetInternalValueInContext(IntPtr plug, IntPtr dataHandle, IntPtr ctx) => 
@@ -1296,38 +1296,38 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
         /// </summary>
         private int SwigDirectorlegalConnection(IntPtr plug, IntPtr otherPlug, bool asSrc, ref bool isLegal)
         {
-            int num;
+            int status;
             try
             {
-                bool flag = this.legalConnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
-                return (!flag ? 5 : 0);
+                bool result = this.legalConnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
+                return (!result ? 5 : 0);
             }
             catch (Exception exception)
             {
-                string text = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
-                MGlobal.displayError(text);
-                MessageBox.Show(text, "Critical Error");
-                num = (int) MStatusFromException.Get(exception);
+                string message = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
+                MGlobal.displayError(message);
+                MessageBox.Show(message, "Critical Error");
+                status = (int) MStatusFromException.Get(exception);
             }
-            return num;
+            return status;
         }
 
         private int SwigDirectorlegalDisconnection(IntPtr plug, IntPtr otherPlug, bool asSrc, ref bool isLegal)
         {
-            int num;
+            int status;
             try
             {
-                bool flag = this.legalDisconnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
-                return (!flag ? 5 : 0);
+                bool result = this.legalDisconnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
+                return (!result ? 5 : 0);
             }
             catch (Exception exception)
             {
-                string text = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
-                MGlobal.displayError(text);
-                MessageBox.Show(text, "Critical Error");
-                num = (int) MStatusFromException.Get(exception);
+                string message = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
+                MGlobal.displayError(message);
+                MessageBox.Show(message, "Critical Error");
+                status = (int) MStatusFromException.Get(exception);
             }
-            return num;
+            return status;
         }
 
         /// <summary>
@@ -1336,7 +1336,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
         /// </summary>
         private int SwigDirectorsetDependentsDirty(IntPtr plug, IntPtr plugArray)
         {
-            int num;
+            int status;
             try
             {
                 this.setDependentsDirty(new MPlug(plug, false), new MPlugArray(plugArray, false));
@@ -1344,17 +1344,17 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
             }
             catch (Exception exception)
             {
-                string text = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
-                MGlobal.displayError(text);
-                MessageBox.Show(text, "Critical Error");
-                num = (int) MStatusFromException.Get(exception);
+                string message = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
+                MGlobal.displayError(message);
+                MessageBox.Show(message, "Critical Error");
+                status = (int) MStatusFromException.Get(exception);
             }
-            return num;
+            return status;
         }
 
         private int SwigDirectorpreEvaluation(IntPtr context, IntPtr evaluationNode)
         {
-            int num;
+            int status;
             try
             {
                 this.preEvaluation(new MDGContext(context, false), new MEvaluationNode(evaluationNode, false));
@@ -1362,17 +1362,17 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
             }
             catch (Exception exception)
             {
-                string text = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
-                MGlobal.displayError(text);
-                MessageBox.Show(text, "Critical Error");
-                num = (int) MStatusFromException.Get(exception);
+                string message = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
+                MGlobal.displayError(message);
+                MessageBox.Show(message, "Critical Error");
+                status = (int) MStatusFromException.Get(exception);
             }
-            return num;
+            return status;
         }
 
         private int SwigDirectorpostEvaluation(IntPtr context, IntPtr evaluationNode, uint evalType)
         {
-            int num;
+            int status;
             try
             {
                 this.postEvaluation(new MDGContext(context, false), new MEvaluationNode(evaluationNode, false), evalType);
@@ -1380,12 +1380,12 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
             }
             catch (Exception exception)
             {
-                string text = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
-                MGlobal.displayError(text);
-                MessageBox.Show(text, "Critical Error");
-                num = (int) MStatusFromException.Get(exception);
+                string message = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
+                MGlobal.displayError(message);
+                MessageBox.Show(message, "Critical Error");
+                status = (int) MStatusFromException.Get(exception);
             }
-            return num;
+            return status;
         }
 
         /// <summary>
@@ -1396,38 +1396,38 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
 
         private int SwigDirectorconnectionMade(IntPtr plug, IntPtr otherPlug, bool asSrc)
         {
-            int num;
+            int status;
             try
             {
-                bool flag = this.connectionMade(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
-                return (!flag ? 5 : 0);
+                bool result = this.connectionMade(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
+                return (!result ? 5 : 0);
             }
             catch (Exception exception)
             {
-                string text = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
-                MGlobal.displayError(text);
-                MessageBox.Show(text, "Critical Error");
-                num = (int) MStatusFromException.Get(exception);
+                string message = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
+                MGlobal.displayError(message);
+                MessageBox.Show(message, "Critical Error");
+                status = (int) MStatusFromException.Get(exception);
             }
-            return num;
+            return status;
         }
 
         private int SwigDirectorconnectionBroken(IntPtr plug, IntPtr otherPlug, bool asSrc)
         {
-            int num;
+            int status;
             try
             {
-                bool flag = this.connectionBroken(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
-                return (!flag ? 5 : 0);
+                bool result = this.connectionBroken(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
+                return (!result ? 5 : 0);
             }
             catch (Exception exception)
             {
-                string text = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
-                MGlobal.displayError(text);
-                MessageBox.Show(text, "Critical Error");
-                num = (int) MStatusFromException.Get(exception);
+                string message = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
+                MGlobal.displayError(message);
+                MessageBox.Show(message, "Critical Error");
+                status = (int) MStatusFromException.Get(exception);
             }
-            return num;
+            return status;
         }
 
         /// <summary>
@@ -1436,7 +1436,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
         /// </summary>
         private int SwigDirectordependsOn(IntPtr plug, IntPtr otherPlug, ref bool depends)
         {
-            int num;
+            int status;
             try
             {
                 this.dependsOn(new MPlug(plug, false), new MPlug(otherPlug, false), ref depends);
@@ -1444,12 +1444,12 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
             }
             catch (Exception exception)
             {
-                string text = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
-                MGlobal.displayError(text);
-                MessageBox.Show(text, "Critical Error");
-                num = (int) MStatusFromException.Get(exception);
+                string message = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
+                MGlobal.displayError(message);
+                MessageBox.Show(message, "Critical Error");
+                status = (int) MStatusFromException.Get(exception);
             }
-            return num;
+            return status;
         }
 
         private bool SwigDirectorisPassiveOutput(IntPtr plug) => 
@@ -1457,20 +1457,20 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
 
         private int SwigDirectorshouldSave(IntPtr plug, ref bool isSaving)
         {
-            int num;
+            int status;
             try
             {
-                bool flag = this.shouldSave(new MPlug(plug, false), ref isSaving);
-                return (!flag ? 5 : 0);
+                bool result = this.shouldSave(new MPlug(plug, false), ref isSaving);
+                return (!result ? 5 : 0);
             }
             catch (Exception exception)
             {
-                string text = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
-                MGlobal.displayError(text);
-                MessageBox.Show(text, "Critical Error");
-                num = (int) MStatusFromException.Get(exception);
+                string message = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
+                MGlobal.displayError(message);
+                MessageBox.Show(message, "Critical Error");
+                status = (int) MStatusFromException.Get(exception);
             }
-            return num;
+            return status;
         }
 
         /// <summary>
@@ -1529,7 +1529,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
 
         private int SwigDirectorsetExistWithoutInConnections(bool flag)
         {
-            int num;
+            int status;
             try
             {
                 this.setExistWithoutInConnections(flag);
@@ -1537,12 +1537,12 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
             }
             catch (Exception exception)
             {
-                string text = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
-                MGlobal.displayError(text);
-                MessageBox.Show(text, "Critical Error");
-                num = (int) MStatusFromException.Get(exception);
+                string message = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
+                MGlobal.displayError(message);
+                MessageBox.Show(message, "Critical Error");
+                status = (int) MStatusFromException.Get(exception);
             }
-            return num;
+            return status;
         }
 
         private bool SwigDirectorexistWithoutInConnections__SWIG_0() => 
@@ -1553,7 +1553,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
 
         private int SwigDirectorsetExistWithoutOutConnections(bool flag)
         {
-            int num;
+            int status;
             try
             {
                 this.setExistWithoutOutConnections(flag);
@@ -1561,12 +1561,12 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
             }
             catch (Exception exception)
             {
-                string text = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
-                MGlobal.displayError(text);
-                MessageBox.Show(text, "Critical Error");
-                num = (int) MStatusFromException.Get(exception);
+                string message = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
+                MGlobal.displayError(message);
+                MessageBox.Show(message, "Critical Error");
+                status = (int) MStatusFromException.Get(exception);
             }
-            return num;
+            return status;
         }
 
         private bool SwigDirectorexistWithoutOutConnections__SWIG_0() => 
@@ -1594,7 +1594,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
 
         private int SwigDirectorconnectToDependNode(IntPtr dependNode)
         {
-            int num;
+            int status;
             try
             {
                 this.connectToDependNode(new MObject(dependNode, false));
@@ -1602,17 +1602,17 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
             }
             catch (Exception exception)
             {
-                string text = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
-                MGlobal.displayError(text);
-                MessageBox.Show(text, "Critical Error");
-                num = (int) MStatusFromException.Get(exception);
+                string message = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
+                MGlobal.displayError(message);
+                MessageBox.Show(message, "Critical Error");
+                status = (int) MStatusFromException.Get(exception);
             }
-            return num;
+            return status;
         }
 
         private int SwigDirectorcreateChildren()
         {
-            int num;
+            int status;
             try
             {
                 this.createChildren();
@@ -1620,12 +1620,12 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
             }
             catch (Exception exception)
             {
-                string text = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
-                MGlobal.displayError(text);
-                MessageBox.Show(text, "Critical Error");
-                num = (int) MStatusFromException.Get(exception);
+                string message = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
+                MGlobal.displayError(message);
+                MessageBox.Show(message, "Critical Error");
+                status = (int) MStatusFromException.Get(exception);
             }
-            return num;
+            return status;
         }
 
         /// <summary>
@@ -1644,56 +1644,56 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
 
         private int SwigDirectordoPress()
         {
-            int num;
+            int status;
             try
             {
-                bool flag = this.doPress();
-                return (!flag ? 5 : 0);
+                bool result = this.doPress();
+                return (!result ? 5 : 0);
             }
             catch (Exception exception)
             {
-                string text = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
-                MGlobal.displayError(text);
-                MessageBox.Show(text, "Critical Error");
-                num = (int) MStatusFromException.Get(exception);
+                string message = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
+                MGlobal.displayError(message);
+                MessageBox.Show(message, "Critical Error");
+                status = (int) MStatusFromException.Get(exception);
             }
-            return num;
+            return status;
         }
 
         private int SwigDirectordoDrag()
         {
-            int num;
+            int status;
             try
             {
-                bool flag = this.doDrag();
-                return (!flag ? 5 : 0);
+                bool result = this.doDrag();
+                return (!result ? 5 : 0);
             }
             catch (Exception exception)
             {
-                string text = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
-                MGlobal.displayError(text);
-                MessageBox.Show(text, "Critical Error");
-                num = (int) MStatusFromException.Get(exception);
+                string message = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
+                MGlobal.displayError(message);
+                MessageBox.Show(message, "Critical Error");
+                status = (int) MStatusFromException.Get(exception);
             }
-            return num;
+            return status;
         }
 
         private int SwigDirectordoRelease()
         {
-            int num;
+            int status;
             try
             {
-                bool flag = this.doRelease();
-                return (!flag ? 5 : 0);
+                bool result = this.doRelease();
+                return (!result ? 5 : 0);
             }
             catch (Exception exception)
             {
-                string text = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
-                MGlobal.displayError(text);
-                MessageBox.Show(text, "Critical Error");
-                num = (int) MStatusFromException.Get(exception);
+                string message = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
+                MGlobal.displayError(message);
+                MessageBox.Show(message, "Critical Error");
+                status = (int) MStatusFromException.Get(exception);
             }
-            return num;
+            return status;
         }
 
         /// <summary>

@@ -265,18 +265,18 @@ namespace Autodesk.Melrolia.OpenMelrolia
             {
                 // The handle keeps the MethodInfo alive while only the host holds a reference to
                 // it.
-                GCHandle gcH = GCHandle.Alloc(callback);
-                IntPtr pGC = GCHandle.ToIntPtr(gcH);
-                WritePointerToAddress(new System.IntPtr(Convert.ToInt64(callbackPtr)), pGC);
+                GCHandle callbackGCHandle = GCHandle.Alloc(callback);
+                IntPtr callbackGCHandlePtr = GCHandle.ToIntPtr(callbackGCHandle);
+                WritePointerToAddress(new System.IntPtr(Convert.ToInt64(callbackPtr)), callbackGCHandlePtr);
                 
-                GCHandle gcH2 = GCHandle.Alloc(deRegCallback);
-                IntPtr pGC2 = GCHandle.ToIntPtr(gcH2);
-                WritePointerToAddress(new System.IntPtr(Convert.ToInt64(deregCallbackPtr)), pGC2);
+                GCHandle deregCallbackGCHandle = GCHandle.Alloc(deRegCallback);
+                IntPtr deregCallbackGCHandlePtr = GCHandle.ToIntPtr(deregCallbackGCHandle);
+                WritePointerToAddress(new System.IntPtr(Convert.ToInt64(deregCallbackPtr)), deregCallbackGCHandlePtr);
    
                 // The assembly handle is what Unload uses to find the PluginHolder again.
-                GCHandle gcH3 = GCHandle.Alloc(assembly);
-                IntPtr pGC3 = GCHandle.ToIntPtr(gcH3);
-                WritePointerToAddress(new System.IntPtr(Convert.ToInt64(assemblyHandlePtr)), pGC3);
+                GCHandle assemblyGCHandle = GCHandle.Alloc(assembly);
+                IntPtr assemblyGCHandlePtr = GCHandle.ToIntPtr(assemblyGCHandle);
+                WritePointerToAddress(new System.IntPtr(Convert.ToInt64(assemblyHandlePtr)), assemblyGCHandlePtr);
                 
                 return cDotNetLoadPluginSucceeded;
             }
@@ -296,10 +296,10 @@ namespace Autodesk.Melrolia.OpenMelrolia
             string assemblyHandlePtr = m.Groups[3].ToString();
             string pluginPtr = m.Groups[4].ToString();
 
-            GCHandle gcH = GCHandle.FromIntPtr(new System.IntPtr(Convert.ToInt64(assemblyHandlePtr)));
-            GCHandle gcHGC = GCHandle.FromIntPtr(new System.IntPtr(Convert.ToInt64(callbackDeregPtr)));
-            Assembly assembly = gcH.Target as Assembly;
-            MethodInfo deRegCallback = gcHGC.Target as MethodInfo;
+            GCHandle assemblyGCHandle = GCHandle.FromIntPtr(new System.IntPtr(Convert.ToInt64(assemblyHandlePtr)));
+            GCHandle deregCallbackGCHandle = GCHandle.FromIntPtr(new System.IntPtr(Convert.ToInt64(callbackDeregPtr)));
+            Assembly assembly = assemblyGCHandle.Target as Assembly;
+            MethodInfo deRegCallback = deregCallbackGCHandle.Target as MethodInfo;
             // A handle whose target is not the expected type yields code 4 without touching any
             // handle.
             if (assembly == null || deRegCallback == null)
@@ -318,10 +318,10 @@ namespace Autodesk.Melrolia.OpenMelrolia
             // freed without being read.
             if (ret == true)
             {
-                gcH.Free();
-                gcHGC.Free();
-                GCHandle gcHCB = GCHandle.FromIntPtr(new System.IntPtr(Convert.ToInt64(callbackPtr)));
-                gcHCB.Free();
+                assemblyGCHandle.Free();
+                deregCallbackGCHandle.Free();
+                GCHandle callbackGCHandle = GCHandle.FromIntPtr(new System.IntPtr(Convert.ToInt64(callbackPtr)));
+                callbackGCHandle.Free();
                 return cDotNetLoadPluginSucceeded;
             }
             return cDotNetLoaderDeregException;
@@ -495,8 +495,8 @@ namespace Autodesk.Melrolia.OpenMelrolia
             }
 
 
-            Attribute attr1 = new System.Reflection.AssemblyCompanyAttribute("");
-            attributes = assembly.GetCustomAttributes(attr1.GetType(), false);
+            Attribute companyAttr = new System.Reflection.AssemblyCompanyAttribute("");
+            attributes = assembly.GetCustomAttributes(companyAttr.GetType(), false);
             if (attributes.Length > 0)
             {
                 System.Reflection.AssemblyCompanyAttribute cAttr = attributes[0] as System.Reflection.AssemblyCompanyAttribute;

@@ -476,10 +476,10 @@ public class MPxIkSolverNode : Autodesk.Melrolia.OpenMelrolia.MPxNode {
     try {
       // The plug and data block are wrapped with ownership false, so these wrappers never delete
       // the native objects passed in by the caller.
-      bool b = compute(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MDataBlock(dataBlock, false));
+      bool result = compute(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MDataBlock(dataBlock, false));
       // A bool result becomes a status: true returns 0 and false returns 5. This path does not go
       // through MStatusFromException.
-      return b ? 0 : 5;
+      return result ? 0 : 5;
     } catch (System.Exception e) {
       // The report includes the message, source, stack trace and target site so the failing
       // override can be found from the error text alone.
@@ -524,8 +524,8 @@ public class MPxIkSolverNode : Autodesk.Melrolia.OpenMelrolia.MPxNode {
     try {
       // isLegal is passed by ref, so whatever the override writes is copied back to the native
       // caller. The bool return separately decides between 0 and 5.
-      bool b = legalConnection(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc, ref isLegal);
-      return b ? 0 : 5;
+      bool result = legalConnection(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc, ref isLegal);
+      return result ? 0 : 5;
     } catch (System.Exception e) {
       string msg = "Exception found: \nMessage --- "+e.Message+"\nSource --- "+e.Source+"\nStackTrace --- "+e.StackTrace+"\nTargetSite --- "+e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(msg);
@@ -536,8 +536,8 @@ public class MPxIkSolverNode : Autodesk.Melrolia.OpenMelrolia.MPxNode {
 
   private int SwigDirectorlegalDisconnection(global::System.IntPtr plug, global::System.IntPtr otherPlug, bool asSrc, ref bool isLegal) {
     try {
-      bool b = legalDisconnection(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc, ref isLegal);
-      return b ? 0 : 5;
+      bool result = legalDisconnection(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc, ref isLegal);
+      return result ? 0 : 5;
     } catch (System.Exception e) {
       string msg = "Exception found: \nMessage --- "+e.Message+"\nSource --- "+e.Source+"\nStackTrace --- "+e.StackTrace+"\nTargetSite --- "+e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(msg);
@@ -591,8 +591,8 @@ public class MPxIkSolverNode : Autodesk.Melrolia.OpenMelrolia.MPxNode {
 
   private int SwigDirectorconnectionMade(global::System.IntPtr plug, global::System.IntPtr otherPlug, bool asSrc) {
     try {
-      bool b = connectionMade(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc);
-      return b ? 0 : 5;
+      bool result = connectionMade(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc);
+      return result ? 0 : 5;
     } catch (System.Exception e) {
       string msg = "Exception found: \nMessage --- "+e.Message+"\nSource --- "+e.Source+"\nStackTrace --- "+e.StackTrace+"\nTargetSite --- "+e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(msg);
@@ -603,8 +603,8 @@ public class MPxIkSolverNode : Autodesk.Melrolia.OpenMelrolia.MPxNode {
 
   private int SwigDirectorconnectionBroken(global::System.IntPtr plug, global::System.IntPtr otherPlug, bool asSrc) {
     try {
-      bool b = connectionBroken(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc);
-      return b ? 0 : 5;
+      bool result = connectionBroken(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc);
+      return result ? 0 : 5;
     } catch (System.Exception e) {
       string msg = "Exception found: \nMessage --- "+e.Message+"\nSource --- "+e.Source+"\nStackTrace --- "+e.StackTrace+"\nTargetSite --- "+e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(msg);
@@ -633,8 +633,8 @@ public class MPxIkSolverNode : Autodesk.Melrolia.OpenMelrolia.MPxNode {
 
   private int SwigDirectorshouldSave(global::System.IntPtr plug, ref bool isSaving) {
     try {
-      bool b = shouldSave(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), ref isSaving);
-      return b ? 0 : 5;
+      bool result = shouldSave(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), ref isSaving);
+      return result ? 0 : 5;
     } catch (System.Exception e) {
       string msg = "Exception found: \nMessage --- "+e.Message+"\nSource --- "+e.Source+"\nStackTrace --- "+e.StackTrace+"\nTargetSite --- "+e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(msg);

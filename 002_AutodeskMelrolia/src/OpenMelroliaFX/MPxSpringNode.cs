@@ -324,9 +324,9 @@ public class MPxSpringNode : MPxNode {
       bool ret  =  this.compute(new MPlug(plug, false), new MDataBlock(dataBlock, false));
       return ret ? 0 : 5;
     } catch ( Exception ex ) {
-      string errorMsg1 = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
-      MGlobal.displayError( errorMsg1 );
-      System.Windows.Forms.MessageBox.Show(errorMsg1, "Critical Error");
+      string errorMsg = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
+      MGlobal.displayError( errorMsg );
+      System.Windows.Forms.MessageBox.Show(errorMsg, "Critical Error");
       // The status code comes from the exception, so different exception types can yield different
       // codes.
       return (int) MStatusFromException.Get(ex);
@@ -367,9 +367,9 @@ public class MPxSpringNode : MPxNode {
       bool ret  =  this.legalConnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
       return ret ? 0 : 5;
     } catch ( Exception ex ) {
-      string errorMsg1 = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
-      MGlobal.displayError( errorMsg1 );
-      System.Windows.Forms.MessageBox.Show(errorMsg1, "Critical Error");
+      string errorMsg = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
+      MGlobal.displayError( errorMsg );
+      System.Windows.Forms.MessageBox.Show(errorMsg, "Critical Error");
       return (int) MStatusFromException.Get(ex);
     }
   }
@@ -379,9 +379,9 @@ public class MPxSpringNode : MPxNode {
       bool ret  =  this.legalDisconnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
       return ret ? 0 : 5;
     } catch ( Exception ex ) {
-      string errorMsg1 = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
-      MGlobal.displayError( errorMsg1 );
-      System.Windows.Forms.MessageBox.Show(errorMsg1, "Critical Error");
+      string errorMsg = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
+      MGlobal.displayError( errorMsg );
+      System.Windows.Forms.MessageBox.Show(errorMsg, "Critical Error");
       return (int) MStatusFromException.Get(ex);
     }
   }
@@ -394,9 +394,9 @@ public class MPxSpringNode : MPxNode {
       this.setDependentsDirty(new MPlug(plug, false), new MPlugArray(plugArray, false));
       return 0;
     } catch ( Exception ex ) {
-      string errorMsg1 = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
-      MGlobal.displayError( errorMsg1 );
-      System.Windows.Forms.MessageBox.Show(errorMsg1, "Critical Error");
+      string errorMsg = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
+      MGlobal.displayError( errorMsg );
+      System.Windows.Forms.MessageBox.Show(errorMsg, "Critical Error");
       return (int) MStatusFromException.Get(ex);
     }
   }
@@ -406,9 +406,9 @@ public class MPxSpringNode : MPxNode {
       this.preEvaluation(new MDGContext(context, false), new MEvaluationNode(evaluationNode, false));
       return 0;
     } catch ( Exception ex ) {
-      string errorMsg1 = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
-      MGlobal.displayError( errorMsg1 );
-      System.Windows.Forms.MessageBox.Show(errorMsg1, "Critical Error");
+      string errorMsg = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
+      MGlobal.displayError( errorMsg );
+      System.Windows.Forms.MessageBox.Show(errorMsg, "Critical Error");
       return (int) MStatusFromException.Get(ex);
     }
   }
@@ -418,9 +418,9 @@ public class MPxSpringNode : MPxNode {
       this.postEvaluation(new MDGContext(context, false), new MEvaluationNode(evaluationNode, false), evalType);
       return 0;
     } catch ( Exception ex ) {
-      string errorMsg1 = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
-      MGlobal.displayError( errorMsg1 );
-      System.Windows.Forms.MessageBox.Show(errorMsg1, "Critical Error");
+      string errorMsg = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
+      MGlobal.displayError( errorMsg );
+      System.Windows.Forms.MessageBox.Show(errorMsg, "Critical Error");
       return (int) MStatusFromException.Get(ex);
     }
   }
@@ -437,9 +437,9 @@ public class MPxSpringNode : MPxNode {
       bool ret  =  this.connectionMade(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
       return ret ? 0 : 5;
     } catch ( Exception ex ) {
-      string errorMsg1 = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
-      MGlobal.displayError( errorMsg1 );
-      System.Windows.Forms.MessageBox.Show(errorMsg1, "Critical Error");
+      string errorMsg = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
+      MGlobal.displayError( errorMsg );
+      System.Windows.Forms.MessageBox.Show(errorMsg, "Critical Error");
       return (int) MStatusFromException.Get(ex);
     }
   }
@@ -449,9 +449,9 @@ public class MPxSpringNode : MPxNode {
       bool ret  =  this.connectionBroken(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
       return ret ? 0 : 5;
     } catch ( Exception ex ) {
-      string errorMsg1 = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
-      MGlobal.displayError( errorMsg1 );
-      System.Windows.Forms.MessageBox.Show(errorMsg1, "Critical Error");
+      string errorMsg = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
+      MGlobal.displayError( errorMsg );
+      System.Windows.Forms.MessageBox.Show(errorMsg, "Critical Error");
       return (int) MStatusFromException.Get(ex);
     }
   }
@@ -464,9 +464,9 @@ public class MPxSpringNode : MPxNode {
       this.dependsOn(new MPlug(plug, false), new MPlug(otherPlug, false), ref depends);
       return 0;
     } catch ( Exception ex ) {
-      string errorMsg1 = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
-      MGlobal.displayError( errorMsg1 );
-      System.Windows.Forms.MessageBox.Show(errorMsg1, "Critical Error");
+      string errorMsg = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
+      MGlobal.displayError( errorMsg );
+      System.Windows.Forms.MessageBox.Show(errorMsg, "Critical Error");
       return (int) MStatusFromException.Get(ex);
     }
   }
@@ -483,9 +483,9 @@ public class MPxSpringNode : MPxNode {
       bool ret  =  this.shouldSave(new MPlug(plug, false), ref isSaving);
       return ret ? 0 : 5;
     } catch ( Exception ex ) {
-      string errorMsg1 = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
-      MGlobal.displayError( errorMsg1 );
-      System.Windows.Forms.MessageBox.Show(errorMsg1, "Critical Error");
+      string errorMsg = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
+      MGlobal.displayError( errorMsg );
+      System.Windows.Forms.MessageBox.Show(errorMsg, "Critical Error");
       return (int) MStatusFromException.Get(ex);
     }
   }
@@ -567,9 +567,9 @@ public class MPxSpringNode : MPxNode {
       this.setExistWithoutInConnections(flag);
       return 0;
     } catch ( Exception ex ) {
-      string errorMsg1 = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
-      MGlobal.displayError( errorMsg1 );
-      System.Windows.Forms.MessageBox.Show(errorMsg1, "Critical Error");
+      string errorMsg = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
+      MGlobal.displayError( errorMsg );
+      System.Windows.Forms.MessageBox.Show(errorMsg, "Critical Error");
       return (int) MStatusFromException.Get(ex);
     }
   }
@@ -587,9 +587,9 @@ public class MPxSpringNode : MPxNode {
       this.setExistWithoutOutConnections(flag);
       return 0;
     } catch ( Exception ex ) {
-      string errorMsg1 = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
-      MGlobal.displayError( errorMsg1 );
-      System.Windows.Forms.MessageBox.Show(errorMsg1, "Critical Error");
+      string errorMsg = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
+      MGlobal.displayError( errorMsg );
+      System.Windows.Forms.MessageBox.Show(errorMsg, "Critical Error");
       return (int) MStatusFromException.Get(ex);
     }
   }
@@ -612,9 +612,9 @@ public class MPxSpringNode : MPxNode {
       this.applySpringLaw(stiffness, damping, restLength, endMass1, endMass2, new MVector(endP1, false), new MVector(endP2, false), new MVector(endV1, false), new MVector(endV2, false), new MVector(forceV1, false), new MVector(forceV2, false));
       return 0;
     } catch ( Exception ex ) {
-      string errorMsg1 = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
-      MGlobal.displayError( errorMsg1 );
-      System.Windows.Forms.MessageBox.Show(errorMsg1, "Critical Error");
+      string errorMsg = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
+      MGlobal.displayError( errorMsg );
+      System.Windows.Forms.MessageBox.Show(errorMsg, "Critical Error");
       return (int) MStatusFromException.Get(ex);
     }
   }

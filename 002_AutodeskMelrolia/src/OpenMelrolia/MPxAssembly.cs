@@ -671,7 +671,7 @@ public class MPxAssembly : MPxNode {
   private int SwigDirectorcompute(IntPtr plug, IntPtr dataBlock) {
     try {
       bool result = compute(new MPlug(plug, false), new MDataBlock(dataBlock, false));
-      return result ? 0: 5;
+      return result ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     }
     catch(Exception e) {
       String message = "Exception found: \n" +
@@ -725,7 +725,7 @@ public class MPxAssembly : MPxNode {
   private int SwigDirectorlegalConnection(IntPtr plug, IntPtr otherPlug, bool asSrc, ref bool isLegal) {
     try {
       bool result = legalConnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
-      return result ? 0: 5;
+      return result ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     }
     catch(Exception e) {
       String message = "Exception found: \n" +
@@ -743,7 +743,7 @@ public class MPxAssembly : MPxNode {
   private int SwigDirectorlegalDisconnection(IntPtr plug, IntPtr otherPlug, bool asSrc, ref bool isLegal) {
     try {
       bool result = legalDisconnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
-      return result ? 0: 5;
+      return result ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     }
     catch(Exception e) {
       String message = "Exception found: \n" +
@@ -826,7 +826,7 @@ public class MPxAssembly : MPxNode {
   private int SwigDirectorconnectionMade(IntPtr plug, IntPtr otherPlug, bool asSrc) {
     try {
       bool result = connectionMade(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
-      return result ? 0: 5;
+      return result ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     }
     catch(Exception e) {
       String message = "Exception found: \n" +
@@ -844,7 +844,7 @@ public class MPxAssembly : MPxNode {
   private int SwigDirectorconnectionBroken(IntPtr plug, IntPtr otherPlug, bool asSrc) {
     try {
       bool result = connectionBroken(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
-      return result ? 0: 5;
+      return result ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     }
     catch(Exception e) {
       String message = "Exception found: \n" +
@@ -891,7 +891,7 @@ public class MPxAssembly : MPxNode {
   private int SwigDirectorshouldSave(IntPtr plug, ref bool isSaving) {
     try {
       bool result = shouldSave(new MPlug(plug, false), ref isSaving);
-      return result ? 0: 5;
+      return result ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     }
     catch(Exception e) {
       String message = "Exception found: \n" +

@@ -377,7 +377,7 @@ public class MPxCameraSet : MPxNode {
         // native.
         bool ret = compute(new MPlug(plug, false), new MDataBlock(dataBlock, false));
         // A false result from the override is returned as status 5, not as kSuccess.
-        return ret ? (int)MStatus.StatusCode.kSuccess : 5;
+        return ret ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
       } catch (global::System.Exception e) {
         string msg = "Exception found: " + "\n" +
           "Message --- " + e.Message + "\n" +
@@ -423,7 +423,7 @@ public class MPxCameraSet : MPxNode {
   private int SwigDirectorlegalConnection(global::System.IntPtr plug, global::System.IntPtr otherPlug, bool asSrc, ref bool isLegal) {
       try {
         bool ret = legalConnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
-        return ret ? (int)MStatus.StatusCode.kSuccess : 5;
+        return ret ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
       } catch (global::System.Exception e) {
         string msg = "Exception found: " + "\n" +
           "Message --- " + e.Message + "\n" +
@@ -443,7 +443,7 @@ public class MPxCameraSet : MPxNode {
   private int SwigDirectorlegalDisconnection(global::System.IntPtr plug, global::System.IntPtr otherPlug, bool asSrc, ref bool isLegal) {
       try {
         bool ret = legalDisconnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
-        return ret ? (int)MStatus.StatusCode.kSuccess : 5;
+        return ret ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
       } catch (global::System.Exception e) {
         string msg = "Exception found: " + "\n" +
           "Message --- " + e.Message + "\n" +
@@ -526,7 +526,7 @@ public class MPxCameraSet : MPxNode {
   private int SwigDirectorconnectionMade(global::System.IntPtr plug, global::System.IntPtr otherPlug, bool asSrc) {
       try {
         bool ret = connectionMade(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
-        return ret ? (int)MStatus.StatusCode.kSuccess : 5;
+        return ret ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
       } catch (global::System.Exception e) {
         string msg = "Exception found: " + "\n" +
           "Message --- " + e.Message + "\n" +
@@ -542,7 +542,7 @@ public class MPxCameraSet : MPxNode {
   private int SwigDirectorconnectionBroken(global::System.IntPtr plug, global::System.IntPtr otherPlug, bool asSrc) {
       try {
         bool ret = connectionBroken(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
-        return ret ? (int)MStatus.StatusCode.kSuccess : 5;
+        return ret ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
       } catch (global::System.Exception e) {
         string msg = "Exception found: " + "\n" +
           "Message --- " + e.Message + "\n" +
@@ -585,7 +585,7 @@ public class MPxCameraSet : MPxNode {
   private int SwigDirectorshouldSave(global::System.IntPtr plug, ref bool isSaving) {
       try {
         bool ret = shouldSave(new MPlug(plug, false), ref isSaving);
-        return ret ? (int)MStatus.StatusCode.kSuccess : 5;
+        return ret ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
       } catch (global::System.Exception e) {
         string msg = "Exception found: " + "\n" +
           "Message --- " + e.Message + "\n" +

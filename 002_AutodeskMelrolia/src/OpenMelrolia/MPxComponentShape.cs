@@ -438,7 +438,7 @@ public class MPxComponentShape : MPxSurfaceShape {
   private int SwigDirectorcompute(IntPtr plug, IntPtr dataBlock) {
     try {
       bool result = compute(new MPlug(plug, false), new MDataBlock(dataBlock, false));
-      return result ? 0 : 5;
+      return result ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       // Catching here keeps a managed exception from unwinding into the native caller. The host
       // gets a status derived from the exception instead, and the message carries the message,
@@ -494,7 +494,7 @@ public class MPxComponentShape : MPxSurfaceShape {
   private int SwigDirectorlegalConnection(IntPtr plug, IntPtr otherPlug, bool asSrc, ref bool isLegal) {
     try {
       bool result = legalConnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
-      return result ? 0 : 5;
+      return result ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       string msg = "Exception found: " +
                       "\nMessage --- " + e.Message +
@@ -514,7 +514,7 @@ public class MPxComponentShape : MPxSurfaceShape {
   private int SwigDirectorlegalDisconnection(IntPtr plug, IntPtr otherPlug, bool asSrc, ref bool isLegal) {
     try {
       bool result = legalDisconnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
-      return result ? 0 : 5;
+      return result ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       string msg = "Exception found: " +
                       "\nMessage --- " + e.Message +
@@ -598,7 +598,7 @@ public class MPxComponentShape : MPxSurfaceShape {
   private int SwigDirectorconnectionMade(IntPtr plug, IntPtr otherPlug, bool asSrc) {
     try {
       bool result = connectionMade(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
-      return result ? 0 : 5;
+      return result ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       string msg = "Exception found: " +
                       "\nMessage --- " + e.Message +
@@ -618,7 +618,7 @@ public class MPxComponentShape : MPxSurfaceShape {
   private int SwigDirectorconnectionBroken(IntPtr plug, IntPtr otherPlug, bool asSrc) {
     try {
       bool result = connectionBroken(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
-      return result ? 0 : 5;
+      return result ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       string msg = "Exception found: " +
                       "\nMessage --- " + e.Message +
@@ -662,7 +662,7 @@ public class MPxComponentShape : MPxSurfaceShape {
   private int SwigDirectorshouldSave(IntPtr plug, ref bool isSaving) {
     try {
       bool result = shouldSave(new MPlug(plug, false), ref isSaving);
-      return result ? 0 : 5;
+      return result ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       string msg = "Exception found: " +
                       "\nMessage --- " + e.Message +

@@ -1184,7 +1184,7 @@ swigCPtr = new HandleRef(this, cPtr);
     try {
       // A true result maps to 0 and false to 5. A thrown exception is reported and converted by
       // SwigReportException instead of reaching native code.
-      return compute(new MPlug(plug, false), new MDataBlock(dataBlock, false)) ? 0 : 5;
+      return compute(new MPlug(plug, false), new MDataBlock(dataBlock, false)) ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       return SwigReportException(e);
     }
@@ -1224,7 +1224,7 @@ swigCPtr = new HandleRef(this, cPtr);
   /// </summary>
   private int SwigDirectorlegalConnection(IntPtr plug, IntPtr otherPlug, bool asSrc, ref bool isLegal) {
     try {
-      return legalConnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal) ? 0 : 5;
+      return legalConnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal) ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       return SwigReportException(e);
     }
@@ -1232,7 +1232,7 @@ swigCPtr = new HandleRef(this, cPtr);
 
   private int SwigDirectorlegalDisconnection(IntPtr plug, IntPtr otherPlug, bool asSrc, ref bool isLegal) {
     try {
-      return legalDisconnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal) ? 0 : 5;
+      return legalDisconnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal) ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       return SwigReportException(e);
     }
@@ -1285,7 +1285,7 @@ swigCPtr = new HandleRef(this, cPtr);
 
   private int SwigDirectorconnectionMade(IntPtr plug, IntPtr otherPlug, bool asSrc) {
     try {
-      return connectionMade(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc) ? 0 : 5;
+      return connectionMade(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc) ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       return SwigReportException(e);
     }
@@ -1293,7 +1293,7 @@ swigCPtr = new HandleRef(this, cPtr);
 
   private int SwigDirectorconnectionBroken(IntPtr plug, IntPtr otherPlug, bool asSrc) {
     try {
-      return connectionBroken(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc) ? 0 : 5;
+      return connectionBroken(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc) ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       return SwigReportException(e);
     }
@@ -1320,7 +1320,7 @@ swigCPtr = new HandleRef(this, cPtr);
   /// </summary>
   private int SwigDirectorshouldSave(IntPtr plug, ref bool isSaving) {
     try {
-      return shouldSave(new MPlug(plug, false), ref isSaving) ? 0 : 5;
+      return shouldSave(new MPlug(plug, false), ref isSaving) ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       return SwigReportException(e);
     }

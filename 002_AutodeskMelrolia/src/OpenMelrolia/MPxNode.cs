@@ -1003,7 +1003,7 @@ public class MPxNode : IDisposable {
     
     try {
       bool result = compute(new MPlug(plug, false), new MDataBlock(dataBlock, false));
-	    return result ? 0 : 5;
+	    return result ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     }
     catch (Exception e)
     {
@@ -1049,7 +1049,7 @@ public class MPxNode : IDisposable {
     
     try {
       bool result = legalConnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
-	    return result ? 0 : 5;
+	    return result ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     }
     catch (Exception e)
     {
@@ -1067,7 +1067,7 @@ public class MPxNode : IDisposable {
     
     try {
       bool result = legalDisconnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
-	    return result ? 0 : 5;
+	    return result ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     }
     catch (Exception e)
     {
@@ -1150,7 +1150,7 @@ public class MPxNode : IDisposable {
     
     try {
       bool result = connectionMade(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
-	    return result ? 0 : 5;
+	    return result ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     }
     catch (Exception e)
     {
@@ -1168,7 +1168,7 @@ public class MPxNode : IDisposable {
     
     try {
       bool result = connectionBroken(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
-	    return result ? 0 : 5;
+	    return result ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     }
     catch (Exception e)
     {
@@ -1208,7 +1208,7 @@ public class MPxNode : IDisposable {
     
     try {
       bool result = shouldSave(new MPlug(plug, false), ref isSaving);
-	    return result ? 0 : 5;
+	    return result ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     }
     catch (Exception e)
     {

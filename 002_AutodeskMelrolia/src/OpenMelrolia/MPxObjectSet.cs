@@ -314,7 +314,7 @@ namespace Autodesk.Melrolia.OpenMelrolia {
           new MPlug(plug, false),
           new MDataBlock(dataBlock, false)
         );
-      return ret ? 0 : 5;
+      return ret ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch(System.Exception exception) {
       // The report lists message, source, stack trace and target site. It goes both to
       // MGlobal.displayError and to a modal message box, so the callback does not return until the
@@ -374,7 +374,7 @@ namespace Autodesk.Melrolia.OpenMelrolia {
           asSrc,
           ref isLegal
         );
-      return ret ? 0 : 5;
+      return ret ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch(System.Exception exception) {
       string errorString =
         "Exception found: \n" +
@@ -399,7 +399,7 @@ namespace Autodesk.Melrolia.OpenMelrolia {
           new MPlug(otherPlug, false),
           asSrc,
           ref isLegal);
-      return ret ? 0 : 5;
+      return ret ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch(System.Exception exception) {
       string errorString =
         "Exception found: \n" +
@@ -487,7 +487,7 @@ namespace Autodesk.Melrolia.OpenMelrolia {
   private int SwigDirectorconnectionMade(System.IntPtr plug, System.IntPtr otherPlug, bool asSrc) {
     try {
       var ret = connectionMade(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
-      return ret ? 0 : 5;
+      return ret ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch(System.Exception exception) {
       string errorString =
         "Exception found: \n" +
@@ -507,7 +507,7 @@ namespace Autodesk.Melrolia.OpenMelrolia {
   private int SwigDirectorconnectionBroken(System.IntPtr plug, System.IntPtr otherPlug, bool asSrc) {
     try {
       var ret = connectionBroken(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
-      return ret ? 0 : 5;
+      return ret ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch(System.Exception exception) {
       string errorString =
         "Exception found: \n" +
@@ -555,7 +555,7 @@ namespace Autodesk.Melrolia.OpenMelrolia {
           new MPlug(plug, false),
           ref isSaving
         );
-      return ret ? 0 : 5;
+      return ret ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch(System.Exception exception) {
       string errorString =
         "Exception found: \n" +

@@ -294,7 +294,7 @@ namespace Autodesk.Melrolia.OpenMelrolia {
             try {
                 bool res = compute(new MPlug(plug, false), new MDataBlock(dataBlock, false));
                 // true maps to status 0 and false to the fixed status 5.
-                return res ? 0 : 5;
+                return res ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
             } catch (Exception e) {
                 string s = $"Exception found: \nMessage --- {e.Message}\nSource --- {e.Source}\nStackTrace --- {e.StackTrace}\nTargetSite --- {e.TargetSite}";
                 MGlobal.displayError(s);
@@ -336,7 +336,7 @@ namespace Autodesk.Melrolia.OpenMelrolia {
         private int SwigDirectorlegalConnection(IntPtr plug, IntPtr otherPlug, bool asSrc, ref bool isLegal) {
             try {
                 bool res = legalConnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
-                return res ? 0 : 5;
+                return res ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
             } catch (Exception e) {
                 string s = $"Exception found: \nMessage --- {e.Message}\nSource --- {e.Source}\nStackTrace --- {e.StackTrace}\nTargetSite --- {e.TargetSite}";
                 MGlobal.displayError(s);
@@ -348,7 +348,7 @@ namespace Autodesk.Melrolia.OpenMelrolia {
         private int SwigDirectorlegalDisconnection(IntPtr plug, IntPtr otherPlug, bool asSrc, ref bool isLegal) {
             try {
                 bool res = legalDisconnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
-                return res ? 0 : 5;
+                return res ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
             } catch (Exception e) {
                 string s = $"Exception found: \nMessage --- {e.Message}\nSource --- {e.Source}\nStackTrace --- {e.StackTrace}\nTargetSite --- {e.TargetSite}";
                 MGlobal.displayError(s);
@@ -407,7 +407,7 @@ namespace Autodesk.Melrolia.OpenMelrolia {
         private int SwigDirectorconnectionMade(IntPtr plug, IntPtr otherPlug, bool asSrc) {
             try {
                 bool res = connectionMade(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
-                return res ? 0 : 5;
+                return res ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
             } catch (Exception e) {
                 string s = $"Exception found: \nMessage --- {e.Message}\nSource --- {e.Source}\nStackTrace --- {e.StackTrace}\nTargetSite --- {e.TargetSite}";
                 MGlobal.displayError(s);
@@ -419,7 +419,7 @@ namespace Autodesk.Melrolia.OpenMelrolia {
         private int SwigDirectorconnectionBroken(IntPtr plug, IntPtr otherPlug, bool asSrc) {
             try {
                 bool res = connectionBroken(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
-                return res ? 0 : 5;
+                return res ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
             } catch (Exception e) {
                 string s = $"Exception found: \nMessage --- {e.Message}\nSource --- {e.Source}\nStackTrace --- {e.StackTrace}\nTargetSite --- {e.TargetSite}";
                 MGlobal.displayError(s);
@@ -454,7 +454,7 @@ namespace Autodesk.Melrolia.OpenMelrolia {
         private int SwigDirectorshouldSave(IntPtr plug, ref bool isSaving) {
             try {
                 bool res = shouldSave(new MPlug(plug, false), ref isSaving);
-                return res ? 0 : 5;
+                return res ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
             } catch (Exception e) {
                 string s = $"Exception found: \nMessage --- {e.Message}\nSource --- {e.Source}\nStackTrace --- {e.StackTrace}\nTargetSite --- {e.TargetSite}";
                 MGlobal.displayError(s);

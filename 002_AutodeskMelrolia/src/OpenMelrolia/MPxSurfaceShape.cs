@@ -1326,7 +1326,7 @@ public class MPxSurfaceShape : MPxNode {
   private int SwigDirectorcompute(IntPtr plug, IntPtr dataBlock) {
     try {
       bool success = compute(new MPlug(plug, false), new MDataBlock(dataBlock, false));
-      return success ? 0 : 5;
+      return success ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     }
     catch (Exception exception) {
       // The same text, with message, source, stack trace and target site, goes to both the host
@@ -1382,7 +1382,7 @@ public class MPxSurfaceShape : MPxNode {
   private int SwigDirectorlegalConnection(IntPtr plug, IntPtr otherPlug, bool asSrc, ref bool isLegal) {
     try {
       bool success = legalConnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
-      return success ? 0 : 5;
+      return success ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     }
     catch (Exception exception) {
       string message = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
@@ -1395,7 +1395,7 @@ public class MPxSurfaceShape : MPxNode {
   private int SwigDirectorlegalDisconnection(IntPtr plug, IntPtr otherPlug, bool asSrc, ref bool isLegal) {
     try {
       bool success = legalDisconnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
-      return success ? 0 : 5;
+      return success ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     }
     catch (Exception exception) {
       string message = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
@@ -1461,7 +1461,7 @@ public class MPxSurfaceShape : MPxNode {
   private int SwigDirectorconnectionMade(IntPtr plug, IntPtr otherPlug, bool asSrc) {
     try {
       bool success = connectionMade(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
-      return success ? 0 : 5;
+      return success ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     }
     catch (Exception exception) {
       string message = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
@@ -1474,7 +1474,7 @@ public class MPxSurfaceShape : MPxNode {
   private int SwigDirectorconnectionBroken(IntPtr plug, IntPtr otherPlug, bool asSrc) {
     try {
       bool success = connectionBroken(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
-      return success ? 0 : 5;
+      return success ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     }
     catch (Exception exception) {
       string message = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;
@@ -1511,7 +1511,7 @@ public class MPxSurfaceShape : MPxNode {
   private int SwigDirectorshouldSave(IntPtr plug, ref bool isSaving) {
     try {
       bool success = shouldSave(new MPlug(plug, false), ref isSaving);
-      return success ? 0 : 5;
+      return success ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     }
     catch (Exception exception) {
       string message = "Exception found: \nMessage --- " + exception.Message + "\nSource --- " + exception.Source + "\nStackTrace --- " + exception.StackTrace + "\nTargetSite --- " + exception.TargetSite;

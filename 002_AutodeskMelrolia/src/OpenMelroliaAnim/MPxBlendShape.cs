@@ -529,7 +529,7 @@ public class MPxBlendShape : MPxGeometryFilter {
         // Wrappers are built with ownership false, so the plug and data block stay owned by the
         // native caller and are never deleted from here.
         var result = compute(new MPlug(plug, false), new MDataBlock(dataBlock, false));
-        ret = result ? 0 : 5;
+        ret = result ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     }
     catch (Exception e) {
         // The message collects message, source, stack trace and target site, so the failure can be
@@ -588,7 +588,7 @@ public class MPxBlendShape : MPxGeometryFilter {
     var ret = 0;
     try {
         var result = legalConnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
-        ret = result ? 0 : 5;
+        ret = result ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     }
     catch (Exception e) {
         var msg = "Exception found: " + "\nMessage --- " + e.Message + 
@@ -606,7 +606,7 @@ public class MPxBlendShape : MPxGeometryFilter {
     var ret = 0;
     try {
         var result = legalDisconnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
-        ret = result ? 0 : 5;
+        ret = result ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     }
     catch (Exception e) {
         var msg = "Exception found: " + "\nMessage --- " + e.Message + 
@@ -682,7 +682,7 @@ public class MPxBlendShape : MPxGeometryFilter {
     var ret = 0;
     try {
         var result = connectionMade(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
-        ret = result ? 0 : 5;
+        ret = result ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     }
     catch (Exception e) {
         var msg = "Exception found: " + "\nMessage --- " + e.Message + 
@@ -700,7 +700,7 @@ public class MPxBlendShape : MPxGeometryFilter {
     var ret = 0;
     try {
         var result = connectionBroken(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
-        ret = result ? 0 : 5;
+        ret = result ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     }
     catch (Exception e) {
         var msg = "Exception found: " + "\nMessage --- " + e.Message + 
@@ -742,7 +742,7 @@ public class MPxBlendShape : MPxGeometryFilter {
     var ret = 0;
     try {
         var result = shouldSave(new MPlug(plug, false), ref isSaving);
-        ret = result ? 0 : 5;
+        ret = result ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     }
     catch (Exception e) {
         var msg = "Exception found: " + "\nMessage --- " + e.Message + 

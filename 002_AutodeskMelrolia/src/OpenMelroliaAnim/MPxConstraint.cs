@@ -401,7 +401,7 @@ typeof(ObjectReferenceHolder.SwigDelegateOnDirectorDeletion), GetType(), "OnSwig
       // they must not be kept past this call.
       bool result = compute(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MDataBlock(dataBlock, false));
       // For example, an override of compute that returns false gives the host 5, not an exception.
-      return result ? 0 : 5;
+      return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       // The report joins the message, source, stack trace and target site, each after a label of
       // the form "Name --- ".
@@ -450,7 +450,7 @@ typeof(ObjectReferenceHolder.SwigDelegateOnDirectorDeletion), GetType(), "OnSwig
   private int SwigDirectorlegalConnection(IntPtr plug, IntPtr otherPlug, bool asSrc, ref bool isLegal) {
     try {
       bool result = legalConnection(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc, ref isLegal);
-      return result ? 0 : 5;
+      return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       string message = "Exception found: \n";
       message += "Message --- " + e.Message + "\n";
@@ -466,7 +466,7 @@ typeof(ObjectReferenceHolder.SwigDelegateOnDirectorDeletion), GetType(), "OnSwig
   private int SwigDirectorlegalDisconnection(IntPtr plug, IntPtr otherPlug, bool asSrc, ref bool isLegal) {
     try {
       bool result = legalDisconnection(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc, ref isLegal);
-      return result ? 0 : 5;
+      return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       string message = "Exception found: \n";
       message += "Message --- " + e.Message + "\n";
@@ -541,7 +541,7 @@ typeof(ObjectReferenceHolder.SwigDelegateOnDirectorDeletion), GetType(), "OnSwig
   private int SwigDirectorconnectionMade(IntPtr plug, IntPtr otherPlug, bool asSrc) {
     try {
       bool result = connectionMade(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc);
-      return result ? 0 : 5;
+      return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       string message = "Exception found: \n";
       message += "Message --- " + e.Message + "\n";
@@ -557,7 +557,7 @@ typeof(ObjectReferenceHolder.SwigDelegateOnDirectorDeletion), GetType(), "OnSwig
   private int SwigDirectorconnectionBroken(IntPtr plug, IntPtr otherPlug, bool asSrc) {
     try {
       bool result = connectionBroken(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc);
-      return result ? 0 : 5;
+      return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       string message = "Exception found: \n";
       message += "Message --- " + e.Message + "\n";
@@ -596,7 +596,7 @@ typeof(ObjectReferenceHolder.SwigDelegateOnDirectorDeletion), GetType(), "OnSwig
   private int SwigDirectorshouldSave(IntPtr plug, ref bool isSaving) {
     try {
       bool result = shouldSave(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), ref isSaving);
-      return result ? 0 : 5;
+      return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       string message = "Exception found: \n";
       message += "Message --- " + e.Message + "\n";

@@ -521,7 +521,7 @@ namespace Autodesk.Melrolia.OpenMelroliaAnim {
 		// everything. It then shows the message in the script editor and in a modal box, which
 		// waits for the user, and returns the status that MStatusFromException maps the exception
 		// to. A true result is returned as 0 and a false one as 5.
-		return doIt(new MArgList(argList, false)) ? 0 : 5;    } catch (Exception e) {
+		return doIt(new MArgList(argList, false)) ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;    } catch (Exception e) {
   string errorMessage = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
                 MGlobal.displayError(errorMessage);
                 System.Windows.Forms.MessageBox.Show(errorMessage, "Critical Error");
@@ -531,7 +531,7 @@ namespace Autodesk.Melrolia.OpenMelroliaAnim {
 
 		private int SwigDirectorundoIt() {
 			try {
-		return undoIt() ? 0 : 5;    } catch (Exception e) {
+		return undoIt() ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;    } catch (Exception e) {
   string errorMessage = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
                 MGlobal.displayError(errorMessage);
                 System.Windows.Forms.MessageBox.Show(errorMessage, "Critical Error");
@@ -541,7 +541,7 @@ namespace Autodesk.Melrolia.OpenMelroliaAnim {
 
 		private int SwigDirectorredoIt() {
 			try {
-		return redoIt() ? 0 : 5;    } catch (Exception e) {
+		return redoIt() ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;    } catch (Exception e) {
   string errorMessage = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
                 MGlobal.displayError(errorMessage);
                 System.Windows.Forms.MessageBox.Show(errorMessage, "Critical Error");
@@ -575,7 +575,7 @@ namespace Autodesk.Melrolia.OpenMelroliaAnim {
 			try {
 		// The argument list is wrapped without ownership and is valid only while native code is
 		// inside this call.
-		return parseArgs(new MArgList(argList, false)) ? 0 : 5;    } catch (Exception e) {
+		return parseArgs(new MArgList(argList, false)) ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;    } catch (Exception e) {
   string errorMessage = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
                 MGlobal.displayError(errorMessage);
                 System.Windows.Forms.MessageBox.Show(errorMessage, "Critical Error");
@@ -585,7 +585,7 @@ namespace Autodesk.Melrolia.OpenMelroliaAnim {
 
 		private int SwigDirectordoEdit() {
 			try {
-		return doEdit() ? 0 : 5;    } catch (Exception e) {
+		return doEdit() ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;    } catch (Exception e) {
   string errorMessage = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
                 MGlobal.displayError(errorMessage);
                 System.Windows.Forms.MessageBox.Show(errorMessage, "Critical Error");
@@ -595,7 +595,7 @@ namespace Autodesk.Melrolia.OpenMelroliaAnim {
 
 		private int SwigDirectordoCreate() {
 			try {
-		return doCreate() ? 0 : 5;    } catch (Exception e) {
+		return doCreate() ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;    } catch (Exception e) {
   string errorMessage = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
                 MGlobal.displayError(errorMessage);
                 System.Windows.Forms.MessageBox.Show(errorMessage, "Critical Error");
@@ -605,7 +605,7 @@ namespace Autodesk.Melrolia.OpenMelroliaAnim {
 
 		private int SwigDirectordoQuery() {
 			try {
-		return doQuery() ? 0 : 5;    } catch (Exception e) {
+		return doQuery() ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;    } catch (Exception e) {
   string errorMessage = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
                 MGlobal.displayError(errorMessage);
                 System.Windows.Forms.MessageBox.Show(errorMessage, "Critical Error");
@@ -712,7 +712,7 @@ namespace Autodesk.Melrolia.OpenMelroliaAnim {
 		// The path wrapper does not own its native object and is valid only for this call. A false
 		// result becomes status 5, and an exception becomes its mapped status after it is
 		// displayed.
-		return handleNewTargets(new MDagPath(dagObject, false)) ? 0 : 5;    } catch (Exception e) {
+		return handleNewTargets(new MDagPath(dagObject, false)) ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;    } catch (Exception e) {
   string errorMessage = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
                 MGlobal.displayError(errorMessage);
                 System.Windows.Forms.MessageBox.Show(errorMessage, "Critical Error");
@@ -724,7 +724,7 @@ namespace Autodesk.Melrolia.OpenMelroliaAnim {
 			try {
 		// The index is forwarded unchanged. Only the returned bool or a caught exception decides
 		// the status.
-		return connectTarget(new MDagPath(targetPath, false), index) ? 0 : 5;    } catch (Exception e) {
+		return connectTarget(new MDagPath(targetPath, false), index) ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;    } catch (Exception e) {
   string errorMessage = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
                 MGlobal.displayError(errorMessage);
                 System.Windows.Forms.MessageBox.Show(errorMessage, "Critical Error");
@@ -736,7 +736,7 @@ namespace Autodesk.Melrolia.OpenMelroliaAnim {
 			try {
 		// The modifier is native-owned, so the override may queue operations on it but must not
 		// keep the wrapper after returning.
-		return connectObjectAndConstraint(new MDGModifier(modifier, false)) ? 0 : 5;    } catch (Exception e) {
+		return connectObjectAndConstraint(new MDGModifier(modifier, false)) ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;    } catch (Exception e) {
   string errorMessage = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
                 MGlobal.displayError(errorMessage);
                 System.Windows.Forms.MessageBox.Show(errorMessage, "Critical Error");
@@ -748,7 +748,7 @@ namespace Autodesk.Melrolia.OpenMelroliaAnim {
 			try {
 		// Same contract as connectObjectAndConstraint. The modifier wrapper does not own the
 		// native modifier.
-		return setRestPosition(new MDGModifier(modifier, false)) ? 0 : 5;    } catch (Exception e) {
+		return setRestPosition(new MDGModifier(modifier, false)) ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;    } catch (Exception e) {
   string errorMessage = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
                 MGlobal.displayError(errorMessage);
                 System.Windows.Forms.MessageBox.Show(errorMessage, "Critical Error");

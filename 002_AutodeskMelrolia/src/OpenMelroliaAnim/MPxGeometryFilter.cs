@@ -347,7 +347,7 @@ public class MPxGeometryFilter : Autodesk.Melrolia.OpenMelrolia.MPxNode {
   private int SwigDirectorcompute(System.IntPtr plug, System.IntPtr dataBlock) {
     try {
     bool result = compute(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MDataBlock(dataBlock, false));
-    return result ? 0 : 5;
+    return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (System.Exception e) {
      string msg = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source +
                   "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
@@ -398,7 +398,7 @@ public class MPxGeometryFilter : Autodesk.Melrolia.OpenMelrolia.MPxNode {
   private int SwigDirectorlegalConnection(System.IntPtr plug, System.IntPtr otherPlug, bool asSrc, ref bool isLegal) {
     try {
     bool result = legalConnection(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc, ref isLegal);
-    return result ? 0 : 5;
+    return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (System.Exception e) {
      string msg = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source +
                   "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
@@ -411,7 +411,7 @@ public class MPxGeometryFilter : Autodesk.Melrolia.OpenMelrolia.MPxNode {
   private int SwigDirectorlegalDisconnection(System.IntPtr plug, System.IntPtr otherPlug, bool asSrc, ref bool isLegal) {
     try {
     bool result = legalDisconnection(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc, ref isLegal);
-    return result ? 0 : 5;
+    return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (System.Exception e) {
      string msg = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source +
                   "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
@@ -473,7 +473,7 @@ public class MPxGeometryFilter : Autodesk.Melrolia.OpenMelrolia.MPxNode {
   private int SwigDirectorconnectionMade(System.IntPtr plug, System.IntPtr otherPlug, bool asSrc) {
     try {
     bool result = connectionMade(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc);
-    return result ? 0 : 5;
+    return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (System.Exception e) {
      string msg = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source +
                   "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
@@ -486,7 +486,7 @@ public class MPxGeometryFilter : Autodesk.Melrolia.OpenMelrolia.MPxNode {
   private int SwigDirectorconnectionBroken(System.IntPtr plug, System.IntPtr otherPlug, bool asSrc) {
     try {
     bool result = connectionBroken(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc);
-    return result ? 0 : 5;
+    return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (System.Exception e) {
      string msg = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source +
                   "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
@@ -523,7 +523,7 @@ public class MPxGeometryFilter : Autodesk.Melrolia.OpenMelrolia.MPxNode {
   private int SwigDirectorshouldSave(System.IntPtr plug, ref bool isSaving) {
     try {
     bool result = shouldSave(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), ref isSaving);
-    return result ? 0 : 5;
+    return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (System.Exception e) {
      string msg = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source +
                   "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;

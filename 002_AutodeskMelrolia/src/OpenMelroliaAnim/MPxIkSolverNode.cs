@@ -479,7 +479,7 @@ public class MPxIkSolverNode : Autodesk.Melrolia.OpenMelrolia.MPxNode {
       bool result = compute(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MDataBlock(dataBlock, false));
       // A bool result becomes a status: true returns 0 and false returns 5. This path does not go
       // through MStatusFromException.
-      return result ? 0 : 5;
+      return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (System.Exception e) {
       // The report includes the message, source, stack trace and target site so the failing
       // override can be found from the error text alone.
@@ -525,7 +525,7 @@ public class MPxIkSolverNode : Autodesk.Melrolia.OpenMelrolia.MPxNode {
       // isLegal is passed by ref, so whatever the override writes is copied back to the native
       // caller. The bool return separately decides between 0 and 5.
       bool result = legalConnection(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc, ref isLegal);
-      return result ? 0 : 5;
+      return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (System.Exception e) {
       string msg = "Exception found: \nMessage --- "+e.Message+"\nSource --- "+e.Source+"\nStackTrace --- "+e.StackTrace+"\nTargetSite --- "+e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(msg);
@@ -537,7 +537,7 @@ public class MPxIkSolverNode : Autodesk.Melrolia.OpenMelrolia.MPxNode {
   private int SwigDirectorlegalDisconnection(global::System.IntPtr plug, global::System.IntPtr otherPlug, bool asSrc, ref bool isLegal) {
     try {
       bool result = legalDisconnection(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc, ref isLegal);
-      return result ? 0 : 5;
+      return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (System.Exception e) {
       string msg = "Exception found: \nMessage --- "+e.Message+"\nSource --- "+e.Source+"\nStackTrace --- "+e.StackTrace+"\nTargetSite --- "+e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(msg);
@@ -592,7 +592,7 @@ public class MPxIkSolverNode : Autodesk.Melrolia.OpenMelrolia.MPxNode {
   private int SwigDirectorconnectionMade(global::System.IntPtr plug, global::System.IntPtr otherPlug, bool asSrc) {
     try {
       bool result = connectionMade(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc);
-      return result ? 0 : 5;
+      return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (System.Exception e) {
       string msg = "Exception found: \nMessage --- "+e.Message+"\nSource --- "+e.Source+"\nStackTrace --- "+e.StackTrace+"\nTargetSite --- "+e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(msg);
@@ -604,7 +604,7 @@ public class MPxIkSolverNode : Autodesk.Melrolia.OpenMelrolia.MPxNode {
   private int SwigDirectorconnectionBroken(global::System.IntPtr plug, global::System.IntPtr otherPlug, bool asSrc) {
     try {
       bool result = connectionBroken(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc);
-      return result ? 0 : 5;
+      return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (System.Exception e) {
       string msg = "Exception found: \nMessage --- "+e.Message+"\nSource --- "+e.Source+"\nStackTrace --- "+e.StackTrace+"\nTargetSite --- "+e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(msg);
@@ -634,7 +634,7 @@ public class MPxIkSolverNode : Autodesk.Melrolia.OpenMelrolia.MPxNode {
   private int SwigDirectorshouldSave(global::System.IntPtr plug, ref bool isSaving) {
     try {
       bool result = shouldSave(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), ref isSaving);
-      return result ? 0 : 5;
+      return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (System.Exception e) {
       string msg = "Exception found: \nMessage --- "+e.Message+"\nSource --- "+e.Source+"\nStackTrace --- "+e.StackTrace+"\nTargetSite --- "+e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(msg);

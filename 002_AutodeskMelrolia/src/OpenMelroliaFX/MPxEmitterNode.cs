@@ -532,7 +532,7 @@ namespace Autodesk.Melrolia.OpenMelroliaFX {
                 bool res = compute(new MPlug(plug, false), new MDataBlock(dataBlock, false));
                 // True is sent back as status 0 and false as 5. The compute wrapper above treats
                 // any nonzero status as false.
-                ret = res ? 0 : 5;
+                ret = res ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
             } catch (Exception ex) {
                 string msg = "Exception found: \nMessage --- " + ex.Message +
                     "\nSource --- " + ex.Source +
@@ -587,7 +587,7 @@ namespace Autodesk.Melrolia.OpenMelroliaFX {
             int ret;
             try {
                 bool res = legalConnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
-                ret = res ? 0 : 5;
+                ret = res ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
             } catch (Exception ex) {
                 string msg = "Exception found: \nMessage --- " + ex.Message +
                     "\nSource --- " + ex.Source +
@@ -608,7 +608,7 @@ namespace Autodesk.Melrolia.OpenMelroliaFX {
             int ret;
             try {
                 bool res = legalDisconnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
-                ret = res ? 0 : 5;
+                ret = res ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
             } catch (Exception ex) {
                 string msg = "Exception found: \nMessage --- " + ex.Message +
                     "\nSource --- " + ex.Source +
@@ -698,7 +698,7 @@ namespace Autodesk.Melrolia.OpenMelroliaFX {
             int ret;
             try {
                 bool res = connectionMade(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
-                ret = res ? 0 : 5;
+                ret = res ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
             } catch (Exception ex) {
                 string msg = "Exception found: \nMessage --- " + ex.Message +
                     "\nSource --- " + ex.Source +
@@ -718,7 +718,7 @@ namespace Autodesk.Melrolia.OpenMelroliaFX {
             int ret;
             try {
                 bool res = connectionBroken(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
-                ret = res ? 0 : 5;
+                ret = res ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
             } catch (Exception ex) {
                 string msg = "Exception found: \nMessage --- " + ex.Message +
                     "\nSource --- " + ex.Source +
@@ -763,7 +763,7 @@ namespace Autodesk.Melrolia.OpenMelroliaFX {
             int ret;
             try {
                 bool res = shouldSave(new MPlug(plug, false), ref isSaving);
-                ret = res ? 0 : 5;
+                ret = res ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
             } catch (Exception ex) {
                 string msg = "Exception found: \nMessage --- " + ex.Message +
                     "\nSource --- " + ex.Source +

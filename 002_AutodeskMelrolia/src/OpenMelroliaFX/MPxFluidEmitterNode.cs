@@ -507,7 +507,7 @@ namespace Autodesk.Melrolia.OpenMelroliaFX {
 			try {
 				// The plug and data block wrappers are created as non-owning, so disposing or
 				// finalizing them leaves the host's objects untouched.
-				return compute(new MPlug(plug, false), new MDataBlock(dataBlock, false)) ? 0 : 5;
+				return compute(new MPlug(plug, false), new MDataBlock(dataBlock, false)) ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
 			} catch (Exception e) {
 				string exceptionStr = "Exception found: " +
 					"\nMessage --- " + e.Message +
@@ -557,7 +557,7 @@ namespace Autodesk.Melrolia.OpenMelroliaFX {
 		/// </summary>
 		private int SwigDirectorlegalConnection(IntPtr plug, IntPtr otherPlug, bool asSrc, ref bool isLegal) {
 			try {
-				return legalConnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal) ? 0 : 5;
+				return legalConnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal) ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
 			} catch (Exception e) {
 				string exceptionStr = "Exception found: " +
 					"\nMessage --- " + e.Message +
@@ -572,7 +572,7 @@ namespace Autodesk.Melrolia.OpenMelroliaFX {
 
 		private int SwigDirectorlegalDisconnection(IntPtr plug, IntPtr otherPlug, bool asSrc, ref bool isLegal) {
 			try {
-				return legalDisconnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal) ? 0 : 5;
+				return legalDisconnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal) ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
 			} catch (Exception e) {
 				string exceptionStr = "Exception found: " +
 					"\nMessage --- " + e.Message +
@@ -646,7 +646,7 @@ namespace Autodesk.Melrolia.OpenMelroliaFX {
 
 		private int SwigDirectorconnectionMade(IntPtr plug, IntPtr otherPlug, bool asSrc) {
 			try {
-				return connectionMade(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc) ? 0 : 5;
+				return connectionMade(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc) ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
 			} catch (Exception e) {
 				string exceptionStr = "Exception found: " +
 					"\nMessage --- " + e.Message +
@@ -661,7 +661,7 @@ namespace Autodesk.Melrolia.OpenMelroliaFX {
 
 		private int SwigDirectorconnectionBroken(IntPtr plug, IntPtr otherPlug, bool asSrc) {
 			try {
-				return connectionBroken(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc) ? 0 : 5;
+				return connectionBroken(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc) ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
 			} catch (Exception e) {
 				string exceptionStr = "Exception found: " +
 					"\nMessage --- " + e.Message +
@@ -696,7 +696,7 @@ namespace Autodesk.Melrolia.OpenMelroliaFX {
 
 		private int SwigDirectorshouldSave(IntPtr plug, ref bool isSaving) {
 			try {
-				return shouldSave(new MPlug(plug, false), ref isSaving) ? 0 : 5;
+				return shouldSave(new MPlug(plug, false), ref isSaving) ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
 			} catch (Exception e) {
 				string exceptionStr = "Exception found: " +
 					"\nMessage --- " + e.Message +
@@ -832,7 +832,7 @@ namespace Autodesk.Melrolia.OpenMelroliaFX {
 		/// </summary>
 		private int SwigDirectorfluidEmitter(IntPtr fluidObj, IntPtr worldMatrix, int plugIndex) {
 			try {
-				return fluidEmitter(new MObject(fluidObj, false), new MMatrix(worldMatrix, false), plugIndex) ? 0 : 5;
+				return fluidEmitter(new MObject(fluidObj, false), new MMatrix(worldMatrix, false), plugIndex) ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
 			} catch (Exception e) {
 				string exceptionStr = "Exception found: " +
 					"\nMessage --- " + e.Message +

@@ -405,7 +405,7 @@ ConnectManagedObjectToDirector(true);
       // A false result maps to a non-success code, distinct from kSuccess, so native callers see
       // the failure. The same true/false mapping is used by legalConnection, legalDisconnection,
       // connectionMade, connectionBroken and shouldSave.
-      return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : 5;
+      return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (global::System.Exception e) {
       string errorMessage = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(errorMessage);
@@ -454,7 +454,7 @@ ConnectManagedObjectToDirector(true);
   private int SwigDirectorlegalConnection(global::System.IntPtr plug, global::System.IntPtr otherPlug, bool asSrc, ref bool isLegal) {
     try {
       bool result = legalConnection(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc, ref isLegal);
-      return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : 5;
+      return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (global::System.Exception e) {
       string errorMessage = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(errorMessage);
@@ -466,7 +466,7 @@ ConnectManagedObjectToDirector(true);
   private int SwigDirectorlegalDisconnection(global::System.IntPtr plug, global::System.IntPtr otherPlug, bool asSrc, ref bool isLegal) {
     try {
       bool result = legalDisconnection(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc, ref isLegal);
-      return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : 5;
+      return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (global::System.Exception e) {
       string errorMessage = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(errorMessage);
@@ -529,7 +529,7 @@ ConnectManagedObjectToDirector(true);
   private int SwigDirectorconnectionMade(global::System.IntPtr plug, global::System.IntPtr otherPlug, bool asSrc) {
     try {
       bool result = connectionMade(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc);
-      return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : 5;
+      return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (global::System.Exception e) {
       string errorMessage = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(errorMessage);
@@ -541,7 +541,7 @@ ConnectManagedObjectToDirector(true);
   private int SwigDirectorconnectionBroken(global::System.IntPtr plug, global::System.IntPtr otherPlug, bool asSrc) {
     try {
       bool result = connectionBroken(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc);
-      return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : 5;
+      return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (global::System.Exception e) {
       string errorMessage = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(errorMessage);
@@ -576,7 +576,7 @@ ConnectManagedObjectToDirector(true);
   private int SwigDirectorshouldSave(global::System.IntPtr plug, ref bool isSaving) {
     try {
       bool result = shouldSave(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), ref isSaving);
-      return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : 5;
+      return result ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (global::System.Exception e) {
       string errorMessage = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(errorMessage);

@@ -322,7 +322,7 @@ public class MPxSpringNode : MPxNode {
       // Wrappers made with false do not own the native plug or data block, so disposing them
       // leaves the caller's objects intact.
       bool ret  =  this.compute(new MPlug(plug, false), new MDataBlock(dataBlock, false));
-      return ret ? 0 : 5;
+      return ret ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch ( Exception ex ) {
       string errorMsg = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
       MGlobal.displayError( errorMsg );
@@ -365,7 +365,7 @@ public class MPxSpringNode : MPxNode {
   private int SwigDirectorlegalConnection(IntPtr plug, IntPtr otherPlug, bool asSrc, ref bool isLegal) {
     try {
       bool ret  =  this.legalConnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
-      return ret ? 0 : 5;
+      return ret ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch ( Exception ex ) {
       string errorMsg = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
       MGlobal.displayError( errorMsg );
@@ -377,7 +377,7 @@ public class MPxSpringNode : MPxNode {
   private int SwigDirectorlegalDisconnection(IntPtr plug, IntPtr otherPlug, bool asSrc, ref bool isLegal) {
     try {
       bool ret  =  this.legalDisconnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
-      return ret ? 0 : 5;
+      return ret ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch ( Exception ex ) {
       string errorMsg = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
       MGlobal.displayError( errorMsg );
@@ -435,7 +435,7 @@ public class MPxSpringNode : MPxNode {
   private int SwigDirectorconnectionMade(IntPtr plug, IntPtr otherPlug, bool asSrc) {
     try {
       bool ret  =  this.connectionMade(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
-      return ret ? 0 : 5;
+      return ret ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch ( Exception ex ) {
       string errorMsg = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
       MGlobal.displayError( errorMsg );
@@ -447,7 +447,7 @@ public class MPxSpringNode : MPxNode {
   private int SwigDirectorconnectionBroken(IntPtr plug, IntPtr otherPlug, bool asSrc) {
     try {
       bool ret  =  this.connectionBroken(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
-      return ret ? 0 : 5;
+      return ret ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch ( Exception ex ) {
       string errorMsg = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
       MGlobal.displayError( errorMsg );
@@ -481,7 +481,7 @@ public class MPxSpringNode : MPxNode {
   private int SwigDirectorshouldSave(IntPtr plug, ref bool isSaving) {
     try {
       bool ret  =  this.shouldSave(new MPlug(plug, false), ref isSaving);
-      return ret ? 0 : 5;
+      return ret ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch ( Exception ex ) {
       string errorMsg = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;  
       MGlobal.displayError( errorMsg );

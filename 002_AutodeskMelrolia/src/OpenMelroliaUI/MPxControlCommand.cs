@@ -402,8 +402,8 @@ namespace Autodesk.Melrolia.OpenMelroliaUI {
         // True maps to 0 and false to the nonzero code 5. doEditFlags reads any nonzero code as
         // false.
         return doEditFlags()
-		? 0
-		 : 5;
+		? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess
+		 : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
       } catch (Exception e) {
         // Exceptions are caught here so none crosses back into the native caller. The details go
         // to the application's error output and a dialog, and the exception is then converted to a
@@ -424,8 +424,8 @@ namespace Autodesk.Melrolia.OpenMelroliaUI {
       try {
         // Same mapping as doEditFlags: true is 0, false is 5.
         return doQueryFlags()
-		? 0
-		 : 5;
+		? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess
+		 : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
       } catch (Exception e) {
         String errMsg = "Exception found: \n" +
             "Message --- " + e.Message + "\n" +

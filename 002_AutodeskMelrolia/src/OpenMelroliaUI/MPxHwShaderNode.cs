@@ -879,7 +879,7 @@ public class MPxHwShaderNode : Autodesk.Melrolia.OpenMelrolia.MPxNode {
     bool result = compute(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MDataBlock(dataBlock, false));
     // A status of 0 means success; the public wrappers above read 0 as true. A false result is
     // reported as the code 5.
-    return (result) ? 0 : 5;
+    return (result) ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (System.Exception e) {
       // The report carries the message, the source assembly, the stack trace and the method that
       // threw. The other callbacks below build the same report.
@@ -935,7 +935,7 @@ public class MPxHwShaderNode : Autodesk.Melrolia.OpenMelrolia.MPxNode {
   private int SwigDirectorlegalConnection(global::System.IntPtr plug, global::System.IntPtr otherPlug, bool asSrc, ref bool isLegal) {
     try {
     bool result = legalConnection(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc, ref isLegal);
-    return (result) ? 0 : 5;
+    return (result) ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (System.Exception e) {
       string s = "Exception found: " + "\nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError (s);
@@ -947,7 +947,7 @@ public class MPxHwShaderNode : Autodesk.Melrolia.OpenMelrolia.MPxNode {
   private int SwigDirectorlegalDisconnection(global::System.IntPtr plug, global::System.IntPtr otherPlug, bool asSrc, ref bool isLegal) {
     try {
     bool result = legalDisconnection(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc, ref isLegal);
-    return (result) ? 0 : 5;
+    return (result) ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (System.Exception e) {
       string s = "Exception found: " + "\nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError (s);
@@ -1009,7 +1009,7 @@ public class MPxHwShaderNode : Autodesk.Melrolia.OpenMelrolia.MPxNode {
   private int SwigDirectorconnectionMade(global::System.IntPtr plug, global::System.IntPtr otherPlug, bool asSrc) {
     try {
     bool result = connectionMade(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc);
-    return (result) ? 0 : 5;
+    return (result) ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (System.Exception e) {
       string s = "Exception found: " + "\nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError (s);
@@ -1021,7 +1021,7 @@ public class MPxHwShaderNode : Autodesk.Melrolia.OpenMelrolia.MPxNode {
   private int SwigDirectorconnectionBroken(global::System.IntPtr plug, global::System.IntPtr otherPlug, bool asSrc) {
     try {
     bool result = connectionBroken(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc);
-    return (result) ? 0 : 5;
+    return (result) ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (System.Exception e) {
       string s = "Exception found: " + "\nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError (s);
@@ -1055,7 +1055,7 @@ public class MPxHwShaderNode : Autodesk.Melrolia.OpenMelrolia.MPxNode {
   private int SwigDirectorshouldSave(global::System.IntPtr plug, ref bool isSaving) {
     try {
     bool result = shouldSave(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), ref isSaving);
-    return (result) ? 0 : 5;
+    return (result) ? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (System.Exception e) {
       string s = "Exception found: " + "\nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError (s);

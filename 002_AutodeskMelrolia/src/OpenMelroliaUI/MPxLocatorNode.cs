@@ -989,7 +989,7 @@ public class MPxLocatorNode : Autodesk.Melrolia.OpenMelrolia.MPxNode {
       success = this.compute(new MPlug(plug, false), new MDataBlock(dataBlock, false));
       // true maps to kSuccess and false to status 5. Either way the native caller gets a status,
       // not an exception.
-      return success ? (int)MStatus.StatusCode.kSuccess : 5;
+      return success ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       string message = "Exception found: \n"
         + "Message --- " + e.Message
@@ -1042,7 +1042,7 @@ public class MPxLocatorNode : Autodesk.Melrolia.OpenMelrolia.MPxNode {
     bool success = false;
     try {
       success = this.legalConnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
-      return success ? (int)MStatus.StatusCode.kSuccess : 5;
+      return success ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       string message = "Exception found: \n"
         + "Message --- " + e.Message
@@ -1064,7 +1064,7 @@ public class MPxLocatorNode : Autodesk.Melrolia.OpenMelrolia.MPxNode {
     bool success = false;
     try {
       success = this.legalDisconnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
-      return success ? (int)MStatus.StatusCode.kSuccess : 5;
+      return success ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       string message = "Exception found: \n"
         + "Message --- " + e.Message
@@ -1152,7 +1152,7 @@ public class MPxLocatorNode : Autodesk.Melrolia.OpenMelrolia.MPxNode {
     bool success = false;
     try {
       success = this.connectionMade(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
-      return success ? (int)MStatus.StatusCode.kSuccess : 5;
+      return success ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       string message = "Exception found: \n"
         + "Message --- " + e.Message
@@ -1173,7 +1173,7 @@ public class MPxLocatorNode : Autodesk.Melrolia.OpenMelrolia.MPxNode {
     bool success = false;
     try {
       success = this.connectionBroken(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
-      return success ? (int)MStatus.StatusCode.kSuccess : 5;
+      return success ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       string message = "Exception found: \n"
         + "Message --- " + e.Message
@@ -1220,7 +1220,7 @@ public class MPxLocatorNode : Autodesk.Melrolia.OpenMelrolia.MPxNode {
     bool success = false;
     try {
       success = this.shouldSave(new MPlug(plug, false), ref isSaving);
-      return success ? (int)MStatus.StatusCode.kSuccess : 5;
+      return success ? (int)MStatus.StatusCode.kSuccess : (int)MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       string message = "Exception found: \n"
         + "Message --- " + e.Message

@@ -1256,7 +1256,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
                 // The wrappers are made without ownership, so disposing them never frees the
                 // native plug or data block.
                 bool result = this.compute(new MPlug(plug, false), new MDataBlock(dataBlock, false));
-                return (!result ? 5 : 0);
+                return (!result ? (int)MStatus.StatusCode.kUnknownParameter : (int)MStatus.StatusCode.kSuccess);
             }
             catch (Exception exception)
             {
@@ -1300,7 +1300,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
             try
             {
                 bool result = this.legalConnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
-                return (!result ? 5 : 0);
+                return (!result ? (int)MStatus.StatusCode.kUnknownParameter : (int)MStatus.StatusCode.kSuccess);
             }
             catch (Exception exception)
             {
@@ -1318,7 +1318,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
             try
             {
                 bool result = this.legalDisconnection(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc, ref isLegal);
-                return (!result ? 5 : 0);
+                return (!result ? (int)MStatus.StatusCode.kUnknownParameter : (int)MStatus.StatusCode.kSuccess);
             }
             catch (Exception exception)
             {
@@ -1400,7 +1400,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
             try
             {
                 bool result = this.connectionMade(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
-                return (!result ? 5 : 0);
+                return (!result ? (int)MStatus.StatusCode.kUnknownParameter : (int)MStatus.StatusCode.kSuccess);
             }
             catch (Exception exception)
             {
@@ -1418,7 +1418,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
             try
             {
                 bool result = this.connectionBroken(new MPlug(plug, false), new MPlug(otherPlug, false), asSrc);
-                return (!result ? 5 : 0);
+                return (!result ? (int)MStatus.StatusCode.kUnknownParameter : (int)MStatus.StatusCode.kSuccess);
             }
             catch (Exception exception)
             {
@@ -1461,7 +1461,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
             try
             {
                 bool result = this.shouldSave(new MPlug(plug, false), ref isSaving);
-                return (!result ? 5 : 0);
+                return (!result ? (int)MStatus.StatusCode.kUnknownParameter : (int)MStatus.StatusCode.kSuccess);
             }
             catch (Exception exception)
             {
@@ -1648,7 +1648,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
             try
             {
                 bool result = this.doPress();
-                return (!result ? 5 : 0);
+                return (!result ? (int)MStatus.StatusCode.kUnknownParameter : (int)MStatus.StatusCode.kSuccess);
             }
             catch (Exception exception)
             {
@@ -1666,7 +1666,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
             try
             {
                 bool result = this.doDrag();
-                return (!result ? 5 : 0);
+                return (!result ? (int)MStatus.StatusCode.kUnknownParameter : (int)MStatus.StatusCode.kSuccess);
             }
             catch (Exception exception)
             {
@@ -1684,7 +1684,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
             try
             {
                 bool result = this.doRelease();
-                return (!result ? 5 : 0);
+                return (!result ? (int)MStatus.StatusCode.kUnknownParameter : (int)MStatus.StatusCode.kSuccess);
             }
             catch (Exception exception)
             {

@@ -559,7 +559,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI {
     try {
       // The director maps true to 0 and false to 5, which the native caller receives as a status.
       // The wrapper methods above read any non-zero status as false.
-      return (compute(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MDataBlock(dataBlock, false)))?0:5;
+      return (compute(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MDataBlock(dataBlock, false)))? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       // Exceptions are not allowed to cross back into native code. The exception is formatted with
       // its message, source, stack trace and target site, and then reported.
@@ -602,7 +602,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI {
 
         private int SwigDirectorlegalConnection(IntPtr plug, IntPtr otherPlug, bool asSrc, ref bool isLegal) {
     try {
-      return (legalConnection(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc, ref isLegal))?0:5;
+      return (legalConnection(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc, ref isLegal))? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       string message = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(message);
@@ -613,7 +613,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI {
 
         private int SwigDirectorlegalDisconnection(IntPtr plug, IntPtr otherPlug, bool asSrc, ref bool isLegal) {
     try {
-      return (legalDisconnection(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc, ref isLegal))?0:5;
+      return (legalDisconnection(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc, ref isLegal))? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       string message = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(message);
@@ -668,7 +668,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI {
 
         private int SwigDirectorconnectionMade(IntPtr plug, IntPtr otherPlug, bool asSrc) {
     try {
-      return (connectionMade(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc))?0:5;
+      return (connectionMade(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc))? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       string message = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(message);
@@ -679,7 +679,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI {
 
         private int SwigDirectorconnectionBroken(IntPtr plug, IntPtr otherPlug, bool asSrc) {
     try {
-      return (connectionBroken(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc))?0:5;
+      return (connectionBroken(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), new Autodesk.Melrolia.OpenMelrolia.MPlug(otherPlug, false), asSrc))? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       string message = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(message);
@@ -706,7 +706,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI {
 
         private int SwigDirectorshouldSave(IntPtr plug, ref bool isSaving) {
     try {
-      return (shouldSave(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), ref isSaving))?0:5;
+      return (shouldSave(new Autodesk.Melrolia.OpenMelrolia.MPlug(plug, false), ref isSaving))? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       string message = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(message);
@@ -854,7 +854,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI {
         /// </summary>
         private int SwigDirectordoPress(IntPtr view) {
     try {
-      return (doPress(new M3dView(view, false)))?0:5;
+      return (doPress(new M3dView(view, false)))? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       string message = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(message);
@@ -865,7 +865,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI {
 
         private int SwigDirectordoDrag(IntPtr view) {
     try {
-      return (doDrag(new M3dView(view, false)))?0:5;
+      return (doDrag(new M3dView(view, false)))? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       string message = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(message);
@@ -876,7 +876,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI {
 
         private int SwigDirectordoRelease(IntPtr view) {
     try {
-      return (doRelease(new M3dView(view, false)))?0:5;
+      return (doRelease(new M3dView(view, false)))? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       string message = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(message);
@@ -887,7 +887,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI {
 
         private int SwigDirectordoMove(IntPtr view, ref bool refresh) {
     try {
-      return (doMove(new M3dView(view, false), ref refresh))?0:5;
+      return (doMove(new M3dView(view, false), ref refresh))? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
     } catch (Exception e) {
       string message = "Exception found: \nMessage --- " + e.Message + "\nSource --- " + e.Source + "\nStackTrace --- " + e.StackTrace + "\nTargetSite --- " + e.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(message);

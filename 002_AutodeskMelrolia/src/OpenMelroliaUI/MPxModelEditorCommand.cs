@@ -295,7 +295,7 @@ public class MPxModelEditorCommand : IDisposable {
         // The host reads this as a status code: true becomes 0 and false becomes 5. doEditFlags
         // above treats any nonzero code as false, so a true or false result from an override comes
         // back the same.
-        return rValue?0:5;
+        return rValue? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
 
     } catch (Exception ex1)
     {
@@ -315,7 +315,7 @@ public class MPxModelEditorCommand : IDisposable {
       try {
         
         rValue=this.doQueryFlags();
-        return rValue?0:5;
+        return rValue? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
 
     } catch (Exception ex1)
     {

@@ -30,8 +30,7 @@ internal class IndexWrap : global::System.IDisposable {
   internal Index createIndex(string value) {
     IntPtr ret = libMetaDataNetPINVOKE_ext.IndexCreatorGetIndex(swigCPtr, value);
     if (ret == IntPtr.Zero) return null;
-    Index index = new Index(ret, true);
-    return index;
+    return new Index(ret, true);
   }
 
   // Immediately frees the native code memory managed by the wrapper object.

@@ -386,8 +386,7 @@ internal class IndexCreatorMarshaler : global::System.Runtime.InteropServices.IC
         , nativeFn
         , "createIndex"
       );
-      IndexCreator managedFn = (IndexCreator)interceptor;
-      return managedFn; 
+      return (IndexCreator)interceptor;
      
   }
 }

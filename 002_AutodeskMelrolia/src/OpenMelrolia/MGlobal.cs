@@ -28,8 +28,7 @@ namespace Autodesk.Melrolia.OpenMelrolia {
     public static System.Collections.Generic.List<string> getFunctionSetList(MObject forObject) {
       MStringArray array = new MStringArray();
       getFunctionSetList(forObject, array);
-      System.Collections.Generic.List<string> ret = new System.Collections.Generic.List<string>(array);
-      return ret;
+      return new System.Collections.Generic.List<string>(array);
     }
     
     public MGlobal(IntPtr cPtr, bool cMemoryOwn) {

@@ -23,8 +23,7 @@ namespace Autodesk.Melrolia.OpenMelrolia
 
         internal override MSyntax getSyntax()
         {
-            MSyntax syntax = MPxPolyTweakUVCommand.newSyntax;
-            return syntax;
+            return MPxPolyTweakUVCommand.newSyntax;
         }
     }
 }

@@ -1233,8 +1233,7 @@ namespace Autodesk.Melrolia.OpenMelroliaUI
             MethodInfo meth = base.GetType().GetMethod(methodName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, methodTypes, null);
             // IsSubclassOf is strict. When the lookup only finds the body declared on
             // MPxManipContainer itself, the result is false.
-            bool flag = (meth != null) && meth.DeclaringType.IsSubclassOf(typeof(MPxManipContainer));
-            return flag;
+            return (meth != null) && meth.DeclaringType.IsSubclassOf(typeof(MPxManipContainer));
         }
 
         private void SwigDirectorpostConstructor()

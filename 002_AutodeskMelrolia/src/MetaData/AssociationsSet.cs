@@ -200,13 +200,13 @@ namespace Autodesk.Melrolia.MetaData {
             if (otherAsSet.Count != this.Count)
                 return false;
 
-            SortedSet<AssociationsSerializer>.Enumerator e1 = otherAsSet.GetEnumerator();
-            e1.MoveNext(); // we have check that count is the same, no need to check result
+            SortedSet<AssociationsSerializer>.Enumerator otherEnumerator = otherAsSet.GetEnumerator();
+            otherEnumerator.MoveNext(); // we have check that count is the same, no need to check result
             foreach (AssociationsSerializer item in this)
             {
-                if (_swigComparer.Compare(item, e1.Current) != 0)
+                if (_swigComparer.Compare(item, otherEnumerator.Current) != 0)
                   return false;
-                e1.MoveNext();
+                otherEnumerator.MoveNext();
             }
             return true;
         }

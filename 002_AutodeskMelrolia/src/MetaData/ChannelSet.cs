@@ -207,9 +207,9 @@ public class ChannelSet : global::System.IDisposable, global::System.Collections
 
     // The SortedSet drops duplicates from other and orders it by itemcomparer. The lockstep walk
     // below relies on native iteration giving items in that same order.
-    global::System.Collections.Generic.SortedSet<ChannelSerializer> otherHash = new global::System.Collections.Generic.SortedSet<ChannelSerializer>(other, _swigComparer);
+    global::System.Collections.Generic.SortedSet<ChannelSerializer> sortedOtherSet = new global::System.Collections.Generic.SortedSet<ChannelSerializer>(other, _swigComparer);
 
-    if (otherHash.Count != this.Count)
+    if (sortedOtherSet.Count != this.Count)
       return false;
 
     ChannelSetEnumerator thisEnumerator = GetEnumerator();
@@ -217,7 +217,7 @@ public class ChannelSet : global::System.IDisposable, global::System.Collections
     // step. When both are empty the foreach never reads Current.
     thisEnumerator.MoveNext();
 
-    foreach (ChannelSerializer obj in otherHash) {
+    foreach (ChannelSerializer obj in sortedOtherSet) {
       if (_swigComparer.Compare(obj, thisEnumerator.Current) != 0)
         return false;
 

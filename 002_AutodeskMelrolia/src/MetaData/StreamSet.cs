@@ -168,16 +168,16 @@ public class StreamSet : IDisposable, ISet<StreamSerializer>, IEnumerable<Stream
     // SortedSet drops duplicates and sorts by itemcomparer. The lockstep walk below only works if
     // this set enumerates in that same itemcomparer order. With both empty, the loop never runs
     // and the result is true.
-    SortedSet<StreamSerializer> hr1 = new SortedSet<StreamSerializer>(other, _swigComparer);
-	if (hr1.Count != Count)
+    SortedSet<StreamSerializer> sortedOtherSet = new SortedSet<StreamSerializer>(other, _swigComparer);
+	if (sortedOtherSet.Count != Count)
 	  return false;
-    SortedSet<StreamSerializer>.Enumerator hs = hr1.GetEnumerator();
+    SortedSet<StreamSerializer>.Enumerator otherEnumerator = sortedOtherSet.GetEnumerator();
     // Moves to the first sorted item so the loop can compare it with the first item of this.
-    hs.MoveNext();
+    otherEnumerator.MoveNext();
     foreach(var item in this) {
-      if (_swigComparer.Compare(item, hs.Current) != 0)
+      if (_swigComparer.Compare(item, otherEnumerator.Current) != 0)
         return false;
-      hs.MoveNext();
+      otherEnumerator.MoveNext();
     }
     return true;
   }

@@ -114,7 +114,7 @@ public class StreamSet : IDisposable, ISet<StreamSerializer>, IEnumerable<Stream
   private bool SupersetHelper(IEnumerable<StreamSerializer> other, bool IsProper) {
     if (other == null)
       throw new ArgumentNullException("other", "argument is null");
-    if ((IEnumerable<StreamSerializer>)this == other)
+    if (this == other)
       return IsProper ? false : true;
     // The HashSet drops duplicates, so the count test compares distinct items. For example, this
     // {a,b,c} against other {a,a,b} gives 3 > 2, so a proper superset is still possible.
@@ -135,7 +135,7 @@ public class StreamSet : IDisposable, ISet<StreamSerializer>, IEnumerable<Stream
   private bool SubsetHelper(IEnumerable<StreamSerializer> other, bool IsProper) {
     if (other == null)
       throw new ArgumentNullException("other", "argument is null");
-    if ((IEnumerable<StreamSerializer>)this == other)
+    if (this == other)
       return IsProper ? false : true;
     HashSet<StreamSerializer> hs = new HashSet<StreamSerializer>(other, _swigEqualityComparer);
     if (IsProper) {
@@ -163,7 +163,7 @@ public class StreamSet : IDisposable, ISet<StreamSerializer>, IEnumerable<Stream
   public bool SetEquals(IEnumerable<StreamSerializer> other) {
     if (other == null)
       throw new ArgumentNullException("other", "argument is null");
-    if ((IEnumerable<StreamSerializer>)this == other)
+    if (this == other)
       return true;
     // SortedSet drops duplicates and sorts by itemcomparer. The lockstep walk below only works if
     // this set enumerates in that same itemcomparer order. With both empty, the loop never runs

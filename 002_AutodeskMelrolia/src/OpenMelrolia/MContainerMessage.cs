@@ -77,8 +77,8 @@ public class MContainerMessage : MMessage {
     instance = new MContainerMessage();
     MMessage.MContainerMessageMap.Add(a, instance);
    }
-   MContainerMessage instance2 = instance as MContainerMessage;
-   MEventHandler<MNodeStringBoolFunctionArgs> evt = instance2._PublishAttr;
+   MContainerMessage containerMessage = instance as MContainerMessage;
+   MEventHandler<MNodeStringBoolFunctionArgs> evt = containerMessage._PublishAttr;
    evt.handler = (System.EventHandler<MNodeStringBoolFunctionArgs>)System.Delegate.Combine(evt.handler, value);
   } 
   remove {
@@ -86,8 +86,8 @@ public class MContainerMessage : MMessage {
    MMessage instance;
    System.Reflection.Assembly a = value.Method.Module.Assembly;
    if (!MMessage.MContainerMessageMap.TryGetValue(a, out instance)) return;
-   MContainerMessage instance2 = instance as MContainerMessage;
-   MEventHandler<MNodeStringBoolFunctionArgs> evt = instance2._PublishAttr;
+   MContainerMessage containerMessage = instance as MContainerMessage;
+   MEventHandler<MNodeStringBoolFunctionArgs> evt = containerMessage._PublishAttr;
    evt.handler = (System.EventHandler<MNodeStringBoolFunctionArgs>)System.Delegate.Remove(evt.handler, value);
   }
  }
@@ -114,8 +114,8 @@ public class MContainerMessage : MMessage {
     instance = new MContainerMessage();
     MMessage.MContainerMessageMap.Add(a, instance);
    }
-   MContainerMessage instance2 = instance as MContainerMessage;
-   MEventHandler<MNodeStringBoolFunctionArgs> evt = instance2._BoundAttr;
+   MContainerMessage containerMessage = instance as MContainerMessage;
+   MEventHandler<MNodeStringBoolFunctionArgs> evt = containerMessage._BoundAttr;
    evt.handler = (System.EventHandler<MNodeStringBoolFunctionArgs>)System.Delegate.Combine(evt.handler, value);
   } 
   remove {
@@ -123,8 +123,8 @@ public class MContainerMessage : MMessage {
    MMessage instance;
    System.Reflection.Assembly a = value.Method.Module.Assembly;
    if (!MMessage.MContainerMessageMap.TryGetValue(a, out instance)) return;
-   MContainerMessage instance2 = instance as MContainerMessage;
-   MEventHandler<MNodeStringBoolFunctionArgs> evt = instance2._BoundAttr;
+   MContainerMessage containerMessage = instance as MContainerMessage;
+   MEventHandler<MNodeStringBoolFunctionArgs> evt = containerMessage._BoundAttr;
    evt.handler = (System.EventHandler<MNodeStringBoolFunctionArgs>)System.Delegate.Remove(evt.handler, value);
   }
  }
@@ -137,21 +137,21 @@ public class MContainerMessage : MMessage {
   /// </summary>
   internal static ulong addPublishAttrCallback(System.EventHandler<MNodeStringBoolFunctionArgs> func) {
     System.EventHandler<MNodeStringBoolFunctionArgs> wrapperDelFunc = func;
-    libOpenMelroliaNet.MNodeStringBoolFunctionBridgeSubClass func2 = new libOpenMelroliaNet.MNodeStringBoolFunctionBridgeSubClass(null, wrapperDelFunc);
-    HandleRef pCallbackFunc = MNodeStringBoolFunctionBridge.getCPtr(func2);
+    libOpenMelroliaNet.MNodeStringBoolFunctionBridgeSubClass bridge = new libOpenMelroliaNet.MNodeStringBoolFunctionBridgeSubClass(null, wrapperDelFunc);
+    HandleRef pCallbackFunc = MNodeStringBoolFunctionBridge.getCPtr(bridge);
     System.UInt64 ret = libOpenMelroliaNetPINVOKE.MContainerMessage_addPublishAttrCallback__SWIG_0(pCallbackFunc);
    if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
-    MMessage.bridgeDictionary.Add(ret, func2);
+    MMessage.bridgeDictionary.Add(ret, bridge);
     return (ulong)ret;
   }
 
   internal static ulong addBoundAttrCallback(System.EventHandler<MNodeStringBoolFunctionArgs> func) {
     System.EventHandler<MNodeStringBoolFunctionArgs> wrapperDelFunc = func;
-    libOpenMelroliaNet.MNodeStringBoolFunctionBridgeSubClass func2 = new libOpenMelroliaNet.MNodeStringBoolFunctionBridgeSubClass(null, wrapperDelFunc);
-    HandleRef pCallbackFunc = MNodeStringBoolFunctionBridge.getCPtr(func2);
+    libOpenMelroliaNet.MNodeStringBoolFunctionBridgeSubClass bridge = new libOpenMelroliaNet.MNodeStringBoolFunctionBridgeSubClass(null, wrapperDelFunc);
+    HandleRef pCallbackFunc = MNodeStringBoolFunctionBridge.getCPtr(bridge);
     System.UInt64 ret = libOpenMelroliaNetPINVOKE.MContainerMessage_addBoundAttrCallback__SWIG_0(pCallbackFunc);
    if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
-    MMessage.bridgeDictionary.Add(ret, func2);
+    MMessage.bridgeDictionary.Add(ret, bridge);
     return (ulong)ret;
   }
 

@@ -297,15 +297,15 @@ public class MPxModelEditorCommand : IDisposable {
         // back the same.
         return rValue? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
 
-    } catch (Exception ex1)
+    } catch (Exception ex)
     {
       // Exceptions are caught here and not allowed to cross into native code. Each one is written
       // to the host error output and shown in a modal dialog that blocks until it is dismissed.
       // Its status is then returned in place of a result.
-      String msg = "Exception found: \nMessage --- " + ex1.Message + "\nSource --- " + ex1.Source + "\nStackTrace --- " + ex1.StackTrace + "\nTargetSite --- " + ex1.TargetSite;
+      String msg = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(msg);
       System.Windows.Forms.MessageBox.Show(msg, "Critical Error");
-      return (int)Autodesk.Melrolia.OpenMelrolia.MStatusFromException.Get(ex1);
+      return (int)Autodesk.Melrolia.OpenMelrolia.MStatusFromException.Get(ex);
     }
   }
 
@@ -317,12 +317,12 @@ public class MPxModelEditorCommand : IDisposable {
         rValue=this.doQueryFlags();
         return rValue? (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kSuccess : (int)Autodesk.Melrolia.OpenMelrolia.MStatus.StatusCode.kUnknownParameter;
 
-    } catch (Exception ex1)
+    } catch (Exception ex)
     {
-      String msg = "Exception found: \nMessage --- " + ex1.Message + "\nSource --- " + ex1.Source + "\nStackTrace --- " + ex1.StackTrace + "\nTargetSite --- " + ex1.TargetSite;
+      String msg = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(msg);
       System.Windows.Forms.MessageBox.Show(msg, "Critical Error");
-      return (int)Autodesk.Melrolia.OpenMelrolia.MStatusFromException.Get(ex1);
+      return (int)Autodesk.Melrolia.OpenMelrolia.MStatusFromException.Get(ex);
     }
   }
 
@@ -331,12 +331,12 @@ public class MPxModelEditorCommand : IDisposable {
         
         this.appendSyntax();return 0;
 
-    } catch (Exception ex1)
+    } catch (Exception ex)
     {
-      String msg = "Exception found: \nMessage --- " + ex1.Message + "\nSource --- " + ex1.Source + "\nStackTrace --- " + ex1.StackTrace + "\nTargetSite --- " + ex1.TargetSite;
+      String msg = "Exception found: \nMessage --- " + ex.Message + "\nSource --- " + ex.Source + "\nStackTrace --- " + ex.StackTrace + "\nTargetSite --- " + ex.TargetSite;
       Autodesk.Melrolia.OpenMelrolia.MGlobal.displayError(msg);
       System.Windows.Forms.MessageBox.Show(msg, "Critical Error");
-      return (int)Autodesk.Melrolia.OpenMelrolia.MStatusFromException.Get(ex1);
+      return (int)Autodesk.Melrolia.OpenMelrolia.MStatusFromException.Get(ex);
     }
   }
 

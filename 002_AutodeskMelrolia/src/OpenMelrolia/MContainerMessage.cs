@@ -142,7 +142,7 @@ public class MContainerMessage : MMessage {
     System.UInt64 ret = libOpenMelroliaNetPINVOKE.MContainerMessage_addPublishAttrCallback__SWIG_0(pCallbackFunc);
    if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
     MMessage.bridgeDictionary.Add(ret, bridge);
-    return (ulong)ret;
+    return ret;
   }
 
   internal static ulong addBoundAttrCallback(System.EventHandler<MNodeStringBoolFunctionArgs> func) {
@@ -152,7 +152,7 @@ public class MContainerMessage : MMessage {
     System.UInt64 ret = libOpenMelroliaNetPINVOKE.MContainerMessage_addBoundAttrCallback__SWIG_0(pCallbackFunc);
    if (libOpenMelroliaNetPINVOKE.SWIGPendingException.Pending) throw libOpenMelroliaNetPINVOKE.SWIGPendingException.Retrieve();
     MMessage.bridgeDictionary.Add(ret, bridge);
-    return (ulong)ret;
+    return ret;
   }
 
   public new static string className {

@@ -1,4 +1,4 @@
-// Stand-in for the host application's command port (TCP 6005) that 005_Tkcmd talks to; the host
+// Stand-in for the host application's command port (TCP 6005) that Tkcmd talks to; the host
 // program itself can't be had here. Listens on loopback, reads one command a connection, answers it
 // upper-cased with its word count ("open scene" -> "OPEN SCENE (2 words)") and closes.
 using System;

@@ -1,6 +1,6 @@
 /*
  * Stand-in for the host application's native library that the .NET bindings in
- * 002_AutodeskMelrolia load through DllImport ("libOpenMelroliaNetHost", and "swigfiles" for a few
+ * Autodesk.Melrolia load through DllImport ("libOpenMelroliaNetHost", and "swigfiles" for a few
  * loader helpers). The host application can't be had; this is not a rebuild of it. It exports only
  * the entry points the plug-in jobs reach (load, run a command, create a node, unload, host
  * messages, one value type), keeps what a plug-in registers in plain arrays and computes every

@@ -24,7 +24,7 @@ public class TkcmdTests
     [Fact]
     public void NoCommandPortListeningFailsWithTheConnectionError()
     {
-        var r = Run("unshare", "-n sh -c \"ip link set lo up; exec mono 005_Tkcmd/bin/Release/net48/Tkcmd.exe open scene\"");
+        var r = Run("unshare", "-n sh -c \"ip link set lo up; exec mono Tkcmd/bin/Release/net48/Tkcmd.exe open scene\"");
         Assert.NotEqual("0", r[0]);
         Assert.Equal("", r[1]);
         Assert.Contains("SocketException", r[2]);

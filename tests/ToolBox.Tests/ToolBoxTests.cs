@@ -123,7 +123,7 @@ namespace ToolBox.Tests
             Assert.True(FileRepository.FileDownload(back, fid, "1", "", md5, true, (p, n) => { }, check).Result);
             Assert.True(repo.FileSynDownload(back, fid, "2", data.Length.ToString(), md5, true, p => { }, check));
             Assert.True(FileRepository.FileDownload(token, back, fid, "3", md5, true, (p, n) => { }, url).Result);
-            Assert.True(repo.FileSynDownload(token, back + @"\", fid, "4", md5, true, p => { }, url));
+            Assert.True(repo.FileSynDownload(token, back, fid, "4", md5, true, p => { }, url));
             foreach (var name in new[] { "1", "2", "3", "4" })
                 Assert.Equal(data, File.ReadAllBytes(back + @"\" + name));
         }

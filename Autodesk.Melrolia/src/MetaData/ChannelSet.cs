@@ -218,12 +218,15 @@ public class ChannelSet : global::System.IDisposable, global::System.Collections
     thisEnumerator.MoveNext();
 
     foreach (ChannelSerializer obj in sortedOtherSet) {
-      if (_swigComparer.Compare(obj, thisEnumerator.Current) != 0)
+      if (_swigComparer.Compare(obj, thisEnumerator.Current) != 0) {
+        thisEnumerator.Dispose();
         return false;
+      }
 
       thisEnumerator.MoveNext();
     }
 
+    thisEnumerator.Dispose();
     return true;
   }
 

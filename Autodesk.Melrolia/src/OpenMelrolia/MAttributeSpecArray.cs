@@ -53,11 +53,11 @@ public class MAttributeSpecArray : IList<MAttributeSpec>,  IDisposable {
   }
 
   /// <summary>
-  /// Returns the first match by ==, or -1 when absent or when the array is empty.
+  /// Returns the first match by the native ==, or -1 when absent or when the array is empty.
   /// </summary>
   public int IndexOf(MAttributeSpec item) {
     for ( int i = 0; i < (int)length; i++ ) {
-      if ( this[i] == item ) {
+      if ( this[i].equalEqual(item) ) {
         return i;
       }
     }
@@ -114,7 +114,7 @@ public class MAttributeSpecArray : IList<MAttributeSpec>,  IDisposable {
   /// </summary>
   public bool Remove(MAttributeSpec item) {
     for ( int i = 0; i < (int)length; i++ ) {
-      if ( this[i] == item ) {
+      if ( this[i].equalEqual(item) ) {
         remove((uint)i);
         return true;
       }

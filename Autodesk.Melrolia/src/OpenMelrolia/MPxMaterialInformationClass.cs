@@ -36,15 +36,15 @@ namespace Autodesk.Melrolia.OpenMelrolia
         }
 
         /// <summary>
-        /// The native object pointer is ignored; the user type is built with its parameterless
-        /// constructor.
+        /// Native code passes the material node; the user type must have a public constructor
+        /// taking one MObject.
         /// </summary>
         internal IntPtr Creator(IntPtr pObject)
         {
             MPxMaterialInformation obj = null;
             try
             {
-                obj = Activator.CreateInstance(myAttr.Type) as MPxMaterialInformation;
+                obj = Activator.CreateInstance(myAttr.Type, new MObject(pObject, false)) as MPxMaterialInformation;
                 obj.MakeNativeTakeOwnership();
             }
             catch (Exception)

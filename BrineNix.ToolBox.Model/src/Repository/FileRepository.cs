@@ -624,7 +624,7 @@ namespace BrineNix.ToolBox.Model.Repository
                     var buffer = new byte[bufferSize];
                     int size = 0;
                     var respStream = resp.GetResponseStream();
-                    var outputPath = path + fileName;
+                    var outputPath = path + @"\" + fileName;
                     double fileSize = double.Parse(headers.Get("Content-Length"));
                     using (FileStream fs = new FileStream(outputPath, FileMode.Create, FileAccess.Write))
                     {
